@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Only a MainManager reference is declared; assign it per instance in the Inspector.
+/// </summary>
+public class KillTrigger : MonoBehaviour
+{
+    public MainManager MainManager;
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class LastRespawnPoint : MonoBehaviour
+{
+    /// <summary>
+    /// Each instance needs its own ThirdPersonCam link; nothing here looks one up.
+    /// </summary>
+    public ThirdPersonCam ThirdPersonCam;
+}

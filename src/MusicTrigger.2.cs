@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class MusicTrigger : MonoBehaviour
+{
+    public MainManager MainManager;
+
+    bool gotoStart = false;
+
+    /// <summary>
+    /// Both flags start false on every load, since they are private and unserialized.
+    /// </summary>
+    bool OnceMusicTriggered = false;
+}

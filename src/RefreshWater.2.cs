@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class RefreshWater : MonoBehaviour
+{
+    public MainManager mainManager;
+    bool waveTrigger = false;
+    /// <summary>
+    /// No initializer is needed: a bool field starts false, like waveTrigger.
+    /// </summary>
+    bool gotoStart;
+    public float DelayWaveSFX;
+}

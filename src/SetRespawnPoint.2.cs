@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class SetRespawnPoint : MonoBehaviour
+{
+    public ThirdPersonCam ThirdPersonCam;
+    /// <summary>
+    /// Both references are set per instance in the Inspector; neither is looked up here.
+    /// </summary>
+    public Transform RespawnPoint;
+}
