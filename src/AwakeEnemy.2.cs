@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class AwakeEnemy : MonoBehaviour
+public partial class AwakeEnemy : MonoBehaviour
 {
     public GameObject playerIsInside;
     public GameObject enemy;

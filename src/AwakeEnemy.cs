@@ -5,7 +5,7 @@ using UnityEngine;
 /// Wakes every enemy tagged "Enemy" once, when the player's "Circle" child enters this trigger, and
 /// switches to combat music.
 /// </summary>
-public class AwakeEnemy : MonoBehaviour
+public partial class AwakeEnemy : MonoBehaviour
 {
     private GameObject _player;
     private GameObject _playerSock;

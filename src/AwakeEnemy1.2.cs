@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class AwakeEnemy1 : MonoBehaviour
+public partial class AwakeEnemy1 : MonoBehaviour
 {
     public GameObject playerIsInside;
     public GameObject enemy;

@@ -4,7 +4,7 @@ using UnityEngine;
 /// Points every WashingmachineBehaviourTree enemy at the player when the player's "Circle" child
 /// enters.
 /// </summary>
-public class AwakeEnemy1 : MonoBehaviour
+public partial class AwakeEnemy1 : MonoBehaviour
 {
     private GameObject _player;
 private GameObject _playerSock;

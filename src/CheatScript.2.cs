@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class CheatScript : MonoBehaviour
+public partial class CheatScript : MonoBehaviour
 {
     public MainManager MainManager;
     PlayerStateManager playerStateManager;

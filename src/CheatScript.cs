@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Barrier whose collider the player can switch off by holding C while touching it.
 /// </summary>
-public class CheatScript : MonoBehaviour
+public partial class CheatScript : MonoBehaviour
 {
     private GameObject _player;
     private BoxCollider _collider;

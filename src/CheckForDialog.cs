@@ -6,7 +6,7 @@ using UnityEngine;
 /// <summary>
 /// Raises this FreeLook camera while its dialog is the one currently showing.
 /// </summary>
-public class CheckforDialog : MonoBehaviour
+public partial class CheckforDialog : MonoBehaviour
 {
     private DialogManager _dialogManager;
     private CinemachineFreeLook _cinemachineFreeLook;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class CheckforDialog : MonoBehaviour
+public partial class CheckforDialog : MonoBehaviour
 {
     public MainManager mainManager;
     public GameObject ObjectToShow;

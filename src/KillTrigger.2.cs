@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Only a MainManager reference is declared; assign it per instance in the Inspector.
 /// </summary>
-public class KillTrigger : MonoBehaviour
+public partial class KillTrigger : MonoBehaviour
 {
     public MainManager MainManager;
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Hazard zone that deals 1000 damage every physics step the player's "Circle" stays inside.
 /// </summary>
-public class KillTrigger : MonoBehaviour
+public partial class KillTrigger : MonoBehaviour
 {
 
     private GameObject _player;

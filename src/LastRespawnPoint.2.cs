@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class LastRespawnPoint : MonoBehaviour
+public partial class LastRespawnPoint : MonoBehaviour
 {
     /// <summary>
     /// Each instance needs its own ThirdPersonCam link; nothing here looks one up.

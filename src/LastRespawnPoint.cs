@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Checkpoint trigger that stores respawn data in PlayerPrefs and switches to combat music.
 /// </summary>
-public class LastRespawnPoint : MonoBehaviour
+public partial class LastRespawnPoint : MonoBehaviour
 {
     private GameObject _player;
     [SerializeField]

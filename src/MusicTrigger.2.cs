@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class MusicTrigger : MonoBehaviour
+public partial class MusicTrigger : MonoBehaviour
 {
     public MainManager MainManager;
 

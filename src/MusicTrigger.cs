@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Plays combat music while the player's "Circle" is inside and background music after it leaves.
 /// </summary>
-public class MusicTrigger : MonoBehaviour
+public partial class MusicTrigger : MonoBehaviour
 {
     private GameObject _player;
     private Collider m_Collider;

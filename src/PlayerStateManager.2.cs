@@ -5,7 +5,7 @@ using UnityEngine;
 /// Public fields here are serialized; renaming one drops the value already saved in scenes and
 /// prefabs.
 /// </summary>
-public class PlayerStateManager : MonoBehaviour
+public partial class PlayerStateManager : MonoBehaviour
 {
     public MainManager mainManager;
     public bool isAlive;

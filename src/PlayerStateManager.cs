@@ -17,7 +17,7 @@ using Vector3 = UnityEngine.Vector3;
 /// otherwise get null.
 /// </summary>
 [RequireComponent(typeof(Animator))]
-public class PlayerStateManager : MonoBehaviour
+public partial class PlayerStateManager : MonoBehaviour
 {
     // Rotation
     [Header("camera rotation")]

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class RefreshWater : MonoBehaviour
+public partial class RefreshWater : MonoBehaviour
 {
     public MainManager mainManager;
     bool waveTrigger = false;

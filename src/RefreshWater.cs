@@ -5,7 +5,7 @@ using UnityEngine;
 /// Water pool that refills the player's water, capped at 100, from a tank of waterRefreshAmount
 /// unless infiniteWater is set.
 /// </summary>
-public class RefreshWater : MonoBehaviour
+public partial class RefreshWater : MonoBehaviour
 {
     public float waterRefreshAmount = 50f;
     public float absorptionSpeed = 25f;

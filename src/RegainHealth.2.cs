@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class RegainHealth : MonoBehaviour
+public partial class RegainHealth : MonoBehaviour
 {
     public MainManager MainManager;
     public ThirdPersonCam ThirdPersonCam;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class RegainHealth : MonoBehaviour
+public partial class RegainHealth : MonoBehaviour
 {
     private GameObject _player;
     private Collider m_Collider;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class SetRespawnPoint : MonoBehaviour
+public partial class SetRespawnPoint : MonoBehaviour
 {
     public ThirdPersonCam ThirdPersonCam;
     /// <summary>

@@ -5,7 +5,7 @@ using UnityEngine;
 /// Checkpoint trigger like LastRespawnPoint, but plays the checkpoint sound instead of combat
 /// music.
 /// </summary>
-public class SetRespawnPoint : MonoBehaviour
+public partial class SetRespawnPoint : MonoBehaviour
 {
     private GameObject _player;
     [SerializeField]

@@ -1,7 +1,7 @@
 #nullable disable
 using UnityEngine;
 
-public class ShootingScriptPlayer : MonoBehaviour
+public partial class ShootingScriptPlayer : MonoBehaviour
 {
     /// <summary>
     /// Muzzle and SPMuzzle share one declaration, so they share a type, but each is assigned

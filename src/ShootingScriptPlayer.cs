@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class ShootingScriptPlayer : MonoBehaviour
+public partial class ShootingScriptPlayer : MonoBehaviour
 {
     PlayerStateManager playerStateManager;
 

@@ -2,7 +2,7 @@
 using Cinemachine;
 using UnityEngine;
 
-public class ThirdPersonCam : MonoBehaviour
+public partial class ThirdPersonCam : MonoBehaviour
 {
     /// <summary>
     /// Four Transforms in one declaration; each is serialized and assigned on its own in the

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.Serialization;
 
-public class ThirdPersonCam : MonoBehaviour
+public partial class ThirdPersonCam : MonoBehaviour
 {
     [Header("References")]
     public Transform orientation;

@@ -4,7 +4,7 @@ using UnityEngine;
 /// The class name must match the file name waterslurp.cs, lowercase included, for Unity to attach
 /// it.
 /// </summary>
-public class waterslurp : MonoBehaviour
+public partial class waterslurp : MonoBehaviour
 {
     public MainManager mainManager;
     bool gotoStart = false;

@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Plays the water entry sound while the player's "Circle" is inside and stops it on exit.
 /// </summary>
-public class waterslurp : MonoBehaviour
+public partial class waterslurp : MonoBehaviour
 {
     private GameObject _player;
     private Collider m_Collider;

@@ -5,7 +5,7 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     // This is important to prevent managed code stripping or it would remove some constructors
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// No stub is meant to produce a value. Its body exists so the ahead-of-time compiler sees

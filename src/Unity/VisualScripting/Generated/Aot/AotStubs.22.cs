@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// operators so the ahead-of-time build keeps them for Visual Scripting graphs.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		#region Cinemachine.SignalSourceAsset
 

@@ -35,7 +35,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// operator references they exist to create, would be stripped.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute]
-	public class AotStubs
+	public partial class AotStubs
 	{
 
 		/// <summary>

@@ -22,7 +22,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// calls them.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
 
         /// <summary>

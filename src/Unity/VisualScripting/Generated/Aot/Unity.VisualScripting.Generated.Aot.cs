@@ -21,7 +21,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripped or AOT player while it still works in the editor.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The stub for StyleSheet names only the inequality operator, declared on

@@ -1,0 +1,278 @@
+// Stand-in for Unity's physics (PhysX), plain: every collider is its axis-aligned bounding box.
+// Each fixed step a non-kinematic Rigidbody falls by gravity and moves by its velocity, is put back
+// out of the solid colliders it moved into (losing its velocity on that axis), and overlapping or
+// touching boxes send OnTrigger*/OnCollision* to the colliders' objects and their Rigidbody's
+// object. Raycast, CheckSphere and OverlapBox test the same boxes, honouring layer masks.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
+
+    public class PhysicMaterial : Object { }
+
+    public class Rigidbody : Component
+    {
+        public Vector3 velocity;
+        public Vector3 angularVelocity;
+        public bool isKinematic;
+        public bool useGravity = true;
+        public float mass = 1f;
+
+        public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force)
+        {
+            velocity += mode switch
+            {
+                ForceMode.Impulse => force / mass,
+                ForceMode.VelocityChange => force,
+                ForceMode.Acceleration => force * Time.fixedDeltaTime,
+                _ => force / mass * Time.fixedDeltaTime,
+            };
+        }
+    }
+
+    public abstract class Collider : Component
+    {
+        public bool enabled = true;
+        public bool isTrigger;
+        public PhysicMaterial sharedMaterial;
+        public Vector3 center;
+        protected abstract Vector3 LocalSize { get; }
+
+        public Bounds bounds
+        {
+            get
+            {
+                var t = transform;
+                var half = Vector3.Scale(t.lossyScale, LocalSize) * 0.5f;
+                var r = t.rotation;
+                Vector3 ax = r * new Vector3(half.x, 0, 0), ay = r * new Vector3(0, half.y, 0), az = r * new Vector3(0, 0, half.z);
+                var ext = new Vector3(Math.Abs(ax.x) + Math.Abs(ay.x) + Math.Abs(az.x),
+                    Math.Abs(ax.y) + Math.Abs(ay.y) + Math.Abs(az.y), Math.Abs(ax.z) + Math.Abs(ay.z) + Math.Abs(az.z));
+                return new Bounds(t.TransformPoint(center), ext * 2f);
+            }
+        }
+
+        public Rigidbody attachedRigidbody
+        {
+            get
+            {
+                for (var t = transform; t != null; t = t.parent)
+                {
+                    var rb = t.gameObject.GetComponent<Rigidbody>();
+                    if (rb != null) return rb;
+                }
+                return null;
+            }
+        }
+
+        internal bool Live => enabled && !destroyed && gameObject.inScene && gameObject.activeInHierarchy;
+    }
+
+    public class BoxCollider : Collider
+    {
+        public Vector3 size = Vector3.one;
+        protected override Vector3 LocalSize => size;
+    }
+
+    public class SphereCollider : Collider
+    {
+        public float radius = 0.5f;
+        protected override Vector3 LocalSize => Vector3.one * (radius * 2);
+    }
+
+    public class CapsuleCollider : Collider
+    {
+        public float radius = 0.5f;
+        public float height = 2f;
+        protected override Vector3 LocalSize => new Vector3(radius * 2, Math.Max(height, radius * 2), radius * 2);
+    }
+
+    public class CharacterController : Collider
+    {
+        public float radius = 0.5f;
+        public float height = 2f;
+        protected override Vector3 LocalSize => new Vector3(radius * 2, height, radius * 2);
+    }
+
+    public struct RaycastHit
+    {
+        public Vector3 point;
+        public Vector3 normal;
+        public float distance;
+        public Collider collider;
+        public Transform transform => collider?.transform;
+    }
+
+    public struct RaycastHit2D
+    {
+        public static implicit operator bool(RaycastHit2D hit) => false;
+    }
+
+    public class Collision
+    {
+        public Collider collider { get; internal set; }
+        public GameObject gameObject => collider.gameObject;
+        public Transform transform => collider.transform;
+        public Rigidbody rigidbody => collider.attachedRigidbody;
+    }
+
+    public static class Physics
+    {
+        public const int DefaultRaycastLayers = ~4;
+        public const int AllLayers = ~0;
+        public static Vector3 gravity = new Vector3(0, -9.81f, 0);
+        const float Touch = 1e-3f;
+        static Dictionary<(Collider, Collider), bool> contacts = new Dictionary<(Collider, Collider), bool>();
+
+        internal static void Reset() => contacts.Clear();
+
+        static List<Collider> Colliders() =>
+            Host.SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<Collider>().Where(c => c.enabled).ToList();
+
+        static bool InMask(Collider c, int mask) => (mask & (1 << c.gameObject.layer)) != 0;
+
+        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers) =>
+            Raycast(origin, direction, out _, maxDistance, layerMask);
+
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity,
+            int layerMask = DefaultRaycastLayers)
+        {
+            hitInfo = default;
+            var dir = direction.normalized;
+            float best = maxDistance;
+            bool found = false;
+            foreach (var c in Colliders())
+            {
+                if (!InMask(c, layerMask)) continue;
+                var b = c.bounds;
+                if (b.Contains(origin)) continue;
+                float tmin = 0, tmax = float.PositiveInfinity;
+                int axis = -1;
+                float sign = 0;
+                bool miss = false;
+                for (int i = 0; i < 3 && !miss; i++)
+                {
+                    float o = origin[i], d = dir[i], lo = b.min[i], hi = b.max[i];
+                    if (Math.Abs(d) < 1e-9f) { miss = o < lo || o > hi; continue; }
+                    float t1 = (lo - o) / d, t2 = (hi - o) / d;
+                    float near = Math.Min(t1, t2), far = Math.Max(t1, t2);
+                    if (near > tmin) { tmin = near; axis = i; sign = d > 0 ? -1 : 1; }
+                    tmax = Math.Min(tmax, far);
+                    miss = tmin > tmax;
+                }
+                if (miss || axis < 0 || tmin > best) continue;
+                best = tmin;
+                found = true;
+                var n = Vector3.zero;
+                n[axis] = sign;
+                hitInfo = new RaycastHit { point = origin + dir * tmin, normal = n, distance = tmin, collider = c };
+            }
+            return found;
+        }
+
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers) =>
+            Raycast(ray.origin, ray.direction, out hitInfo, maxDistance, layerMask);
+
+        public static bool CheckSphere(Vector3 position, float radius, int layerMask = DefaultRaycastLayers) =>
+            Colliders().Any(c => InMask(c, layerMask) && SphereTouches(c.bounds, position, radius));
+
+        static bool SphereTouches(Bounds b, Vector3 p, float r)
+        {
+            var closest = new Vector3(Math.Clamp(p.x, b.min.x, b.max.x), Math.Clamp(p.y, b.min.y, b.max.y), Math.Clamp(p.z, b.min.z, b.max.z));
+            return (closest - p).sqrMagnitude <= r * r;
+        }
+
+        public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation, int layerMask = AllLayers)
+        {
+            Vector3 ax = orientation * new Vector3(halfExtents.x, 0, 0), ay = orientation * new Vector3(0, halfExtents.y, 0),
+                az = orientation * new Vector3(0, 0, halfExtents.z);
+            var ext = new Vector3(Math.Abs(ax.x) + Math.Abs(ay.x) + Math.Abs(az.x),
+                Math.Abs(ax.y) + Math.Abs(ay.y) + Math.Abs(az.y), Math.Abs(ax.z) + Math.Abs(ay.z) + Math.Abs(az.z));
+            var box = new Bounds(center, ext * 2f);
+            return Colliders().Where(c => InMask(c, layerMask) && c.bounds.Intersects(box)).ToArray();
+        }
+
+        internal static void Step()
+        {
+            var colliders = Colliders();
+            foreach (var rb in Host.SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<Rigidbody>().ToList())
+            {
+                if (rb.isKinematic || rb.destroyed) continue;
+                if (rb.useGravity) rb.velocity += gravity * Time.fixedDeltaTime;
+                rb.transform.position += rb.velocity * Time.fixedDeltaTime;
+                var own = colliders.Where(c => !c.isTrigger && c.attachedRigidbody == rb).ToList();
+                var solid = colliders.Where(c => !c.isTrigger && c.attachedRigidbody != rb).ToList();
+                foreach (var mine in own)
+                    foreach (var other in solid)
+                        PushOut(rb, mine, other);
+            }
+            Contacts(colliders);
+        }
+
+        static void PushOut(Rigidbody rb, Collider mine, Collider other)
+        {
+            Bounds a = mine.bounds, b = other.bounds;
+            int axis = -1;
+            float depth = float.MaxValue, sign = 0;
+            for (int i = 0; i < 3; i++)
+            {
+                float up = b.max[i] - a.min[i], down = a.max[i] - b.min[i];
+                if (up <= Touch || down <= Touch) return;
+                if (up < depth) { depth = up; axis = i; sign = 1; }
+                if (down < depth) { depth = down; axis = i; sign = -1; }
+            }
+            var move = Vector3.zero;
+            move[axis] = sign * depth;
+            rb.transform.position += move;
+            var v = rb.velocity;
+            if (v[axis] * sign < 0) { v[axis] = 0; rb.velocity = v; }
+        }
+
+        static bool Touching(Bounds a, Bounds b)
+        {
+            for (int i = 0; i < 3; i++)
+                if (a.min[i] > b.max[i] + Touch || a.max[i] < b.min[i] - Touch) return false;
+            return true;
+        }
+
+        static void Contacts(List<Collider> colliders)
+        {
+            var now = new Dictionary<(Collider, Collider), bool>();
+            for (int i = 0; i < colliders.Count; i++)
+                for (int j = i + 1; j < colliders.Count; j++)
+                {
+                    Collider a = colliders[i], b = colliders[j];
+                    Rigidbody ra = a.attachedRigidbody, rb = b.attachedRigidbody;
+                    if ((ra == null && rb == null) || (ra != null && ra == rb)) continue;
+                    if (Touching(a.bounds, b.bounds)) now[(a, b)] = a.isTrigger || b.isTrigger;
+                }
+            foreach (var pair in now)
+                Notify(pair.Key.Item1, pair.Key.Item2, pair.Value, contacts.ContainsKey(pair.Key) ? "Stay" : "Enter");
+            foreach (var pair in contacts.Where(p => !now.ContainsKey(p.Key)).ToList())
+                if (pair.Key.Item1.Live && pair.Key.Item2.Live) Notify(pair.Key.Item1, pair.Key.Item2, pair.Value, "Exit");
+            contacts = now;
+        }
+
+        static void Notify(Collider a, Collider b, bool trigger, string phase)
+        {
+            Deliver(a, b, trigger, phase);
+            Deliver(b, a, trigger, phase);
+        }
+
+        static void Deliver(Collider self, Collider other, bool trigger, string phase)
+        {
+            if (!self.Live || !other.Live) return;
+            object arg = trigger ? other : new Collision { collider = other };
+            string message = (trigger ? "OnTrigger" : "OnCollision") + phase;
+            var targets = new List<GameObject> { self.gameObject };
+            var rb = self.attachedRigidbody;
+            if (rb != null && rb.gameObject != self.gameObject) targets.Add(rb.gameObject);
+            foreach (var g in targets)
+                foreach (var mb in g.components.OfType<MonoBehaviour>().ToList())
+                    if (mb.enabled && mb.awoken && g.activeInHierarchy) Host.Send(mb, message, arg);
+        }
+    }
+}
