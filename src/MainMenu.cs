@@ -60,8 +60,7 @@ public class MainMenu : MonoBehaviour
 
         for (int i = 0; i < _resolutions.Length; i++)
         {
-            // Skips resolutions already listed, so the dropdown can hold fewer entries than
-            // _resolutions.
+            // Skips resolutions already listed.
             if (resolutionIndex.Contains(_resolutions[i])) continue;
             resolutionIndex.Add(_resolutions[i]);
                 
@@ -72,11 +71,10 @@ public class MainMenu : MonoBehaviour
             if (_resolutions[i].width == Screen.currentResolution.width && 
                 _resolutions[i].height == Screen.currentResolution.height)
             {
-                // This stores the index into _resolutions, not into the deduplicated option list,
-                // so it only matches the dropdown when no duplicate came before it.
-                currentResolutionIndex = i;
+                currentResolutionIndex = resolutionIndex.Count - 1;
             }
         }
+        _resolutions = resolutionIndex.ToArray();
         
         resolutionDropdown.AddOptions(resolutionOption);
         resolutionDropdown.value = currentResolutionIndex;
@@ -152,8 +150,7 @@ public class MainMenu : MonoBehaviour
 
     public void SetResolution(int resolutionIndex)
     {
-        // Indexed into the full Screen.resolutions array, while the dropdown index counts
-        // deduplicated entries.
+        // _resolutions holds the listed entries, so the dropdown index picks the one shown.
         var resolution = _resolutions[resolutionIndex];
         Screen.SetResolution(resolution.width, resolution.height, true);
     }

@@ -62,8 +62,7 @@ public class PauseMenu : MonoBehaviour
         int currentResolutionIndex = 0;
         for (int i = 0; i < resolutions.Length; i++)
         {
-            // Same deduplication as the main menu, with the same gap between dropdown index and
-            // array index.
+            // Same deduplication as the main menu.
             if (resolutionIndex.Contains(resolutions[i])) continue;
             resolutionIndex.Add(resolutions[i]);
                 
@@ -74,9 +73,10 @@ public class PauseMenu : MonoBehaviour
             if (resolutions[i].width == Screen.currentResolution.width && 
                 resolutions[i].height == Screen.currentResolution.height)
             {
-                currentResolutionIndex = i;
+                currentResolutionIndex = resolutionIndex.Count - 1;
             }
         }
+        resolutions = resolutionIndex.ToArray();
         
         resolutionDropdown.AddOptions(resolutionOption);
         resolutionDropdown.value = currentResolutionIndex;
