@@ -108,6 +108,10 @@ public static class Game
         var panels = (index == 0 ? Scenes.MenuPanels : Scenes.LevelPanels)
             .Where(n => Host.SceneObjects().Any(g => g.activeInHierarchy && g.name == n && g.GetComponent<Button>() == null));
         line += " | panels: " + (panels.Any() ? string.Join(", ", panels) : "none");
+        foreach (var text in Host.SceneObjects().Where(g => g.activeInHierarchy && g.name == "dialog").Select(g => g.GetComponent<TMP_Text>()))
+            line += " | dialog: " + text.transform.parent.Find("name").GetComponent<TMP_Text>().text + ": " + text.text;
+        foreach (var comic in Host.SceneObjects().Where(g => g.name.EndsWith(" Panel")).Select(g => g.GetComponent<Image>()))
+            if (comic != null && comic.enabled) line += " | comic: " + comic.name;
         var music = GameObject.FindGameObjectWithTag("Audio")?.transform.Find("Music")?.GetComponent<AudioSource>();
         if (music != null)
             line += " | music: " + (music.clip == null ? "none" : music.clip.name) + (music.isPlaying ? "" : " (stopped or paused)") +

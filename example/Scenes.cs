@@ -164,6 +164,8 @@ public static class Scenes
         cam.rigidBody = player.rigidBody;
         cam.rotationSpeed = 7;
         Obj("PlayerSaveLocation").AddComponent<PlayerSaveLocation>().player = player.transform;
+        Level.Triggers(player, audio, hud.transform);
+        Level.EnemyGate(Obj("Sentry", position: new Vector3(0, 1, 264)), new Vector3(0, 2, 268));
     }
 
     /// <summary>The Menu object: PauseMenu with its four panels and their widgets wired to it.</summary>

@@ -118,11 +118,11 @@ namespace UnityEngine
         public float volume = 1f;
         public bool loop;
         [NonSerialized] bool playing, paused;
-        /// <summary>Host-facing: the clips that PlayOneShot layered since the last Stop.</summary>
+        /// <summary>Host-facing: the clips that PlayOneShot played.</summary>
         [NonSerialized] public readonly List<AudioClip> oneShots = new List<AudioClip>();
         public bool isPlaying => playing && !paused;
         public void Play() { playing = true; paused = false; }
-        public void Stop() { playing = false; paused = false; oneShots.Clear(); }
+        public void Stop() { playing = false; paused = false; }
         public void Pause() => paused = true;
         public void UnPause() => paused = false;
         public void PlayOneShot(AudioClip c) { oneShots.Add(c); playing = true; }

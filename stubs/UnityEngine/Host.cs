@@ -61,8 +61,8 @@ namespace UnityEngine
         internal static void RequestLoad(int index)
         {
             if (index < 0 || index >= BuildList.Count)
-                throw new ArgumentException($"Scene with build index {index} couldn't be loaded because it is not in the build list");
-            pendingScene = index;
+                Debug.LogError($"Scene with build index: {index} couldn't be loaded because it has not been added to the build list");
+            else pendingScene = index;
         }
 
         /// <summary>Host-facing: runs one frame of <see cref="FrameTime"/> seconds.</summary>

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+/// <summary>Starts the level; moves the player to a place, as walking there would.</summary>
+public abstract class LevelTest : GameTest
+{
+    protected readonly PlayerStateManager Player;
+
+    protected LevelTest() => Player = StartLevel();
+
+    protected void MoveTo(float x, float z, float wait = 0.1f)
+    {
+        Player.transform.position = new Vector3(x, 1, z);
+        Do("wait " + wait.ToString(System.Globalization.CultureInfo.InvariantCulture));
+    }
+
+    protected static AudioSource Channel(string name) => GameObject.FindWithTag("Audio").transform.Find(name).GetComponent<AudioSource>();
+
+    protected static GameObject Named(string name) => Build.Find(name);
+}
