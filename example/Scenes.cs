@@ -165,7 +165,7 @@ public static class Scenes
         cam.rotationSpeed = 7;
         Obj("PlayerSaveLocation").AddComponent<PlayerSaveLocation>().player = player.transform;
         Level.Triggers(player, audio, hud.transform);
-        Level.EnemyGate(Obj("Sentry", position: new Vector3(0, 1, 264)), new Vector3(0, 2, 268));
+        Enemies.Arenas(player, audio, hud.transform);
     }
 
     /// <summary>The Menu object: PauseMenu with its four panels and their widgets wired to it.</summary>
@@ -235,16 +235,18 @@ public static class Scenes
     public static PlayerStateManager Player(InputActionAsset actions, GameObject respawnScreen, GameObject thirdPersonCam,
         GameObject combatCam, GameObject crosshair)
     {
-        var player = Obj("Player", position: new Vector3(0, 1, 0));
+        var player = Obj("Player", position: Vector3.zero);
         player.tag = "Player";
         player.layer = PlayerLayer;
         var body = player.AddComponent<Rigidbody>();
-        player.AddComponent<CapsuleCollider>();
+        player.AddComponent<CapsuleCollider>().center = Vector3.up;
         player.AddComponent<Animator>();
         player.AddComponent<PlayerMovement>();
-        var circle = Obj("Circle", player.transform);
+        var circle = Obj("Circle", player.transform, Vector3.up);
         circle.layer = PlayerLayer;
-        circle.AddComponent<SphereCollider>().isTrigger = true;
+        var reach = circle.AddComponent<SphereCollider>();
+        reach.isTrigger = true;
+        reach.radius = 1;
         var damage = Obj("DamagePlayer", player.transform, active: false);
         var model = Obj("PlayerObj", player.transform);
         model.AddComponent<MeshRenderer>();

@@ -120,9 +120,9 @@ public class EnemyStateManager : MonoBehaviour, IEnemyDamageable
         _currentState.UpdateState(this);
 
 
-        // This check runs every frame while health stays at or below zero, so HandleDeath repeats
-        // until the object deactivates 0.2 seconds later.
-        if (health <= 0)
+        // The mesh is hidden on the first frame at or below zero, so HandleDeath runs once per
+        // death; ShowMesh brings it back on revert.
+        if (health <= 0 && playermesh.enabled)
         {
             playermesh.enabled = false;
             HandleDeath();

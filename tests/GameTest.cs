@@ -33,6 +33,9 @@ public abstract class GameTest : IDisposable
         return GameObject.FindWithTag("Player").GetComponent<PlayerStateManager>();
     }
 
+    protected static void Near(Vector3 expected, Vector3 actual, float tolerance = 0.05f) =>
+        Assert.True((expected - actual).magnitude < tolerance, $"expected {expected}, was {actual}");
+
     protected static T Find<T>(string name) where T : Component => Game.Find<T>(name);
 
     protected static bool Open(string panel) => Game.Status().Contains(panel);

@@ -9,7 +9,7 @@ public abstract class LevelTest : GameTest
 
     protected void MoveTo(float x, float z, float wait = 0.1f)
     {
-        Player.transform.position = new Vector3(x, 1, z);
+        Player.transform.position = new Vector3(x, 0, z);
         Do("wait " + wait.ToString(System.Globalization.CultureInfo.InvariantCulture));
     }
 

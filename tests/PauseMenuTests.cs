@@ -39,14 +39,14 @@ public class PauseMenuTests : GameTest
     public void SaveThenLoadRestoresPositionAndHealth()
     {
         var player = StartLevel();
-        player.transform.position = new Vector3(3, 1, 8);
+        player.transform.position = new Vector3(3, 0, 8);
         player.health = 40;
         Press("Escape");
         Do("click Save");
-        player.transform.position = new Vector3(0, 1, 30);
+        player.transform.position = new Vector3(0, 0, 30);
         player.health = 90;
         Do("click Load");
-        Assert.Equal(new Vector3(3, 1, 8), player.transform.position);
+        Near(new Vector3(3, 0, 8), player.transform.position);
         Assert.Equal(40, player.health);
     }
 

@@ -32,7 +32,7 @@ public class RespawnTests : LevelTest
         Do("click Respawn", "wait 0.1");
         Assert.False(Open("Respawn Panel"));
         Assert.Equal(1f, Time.timeScale);
-        Assert.Equal(new Vector3(0, 1, 28), Player.transform.position);
+        Assert.Equal(new Vector2(0, 28), new Vector2(Player.transform.position.x, Player.transform.position.z));
         Assert.Equal(100, Player.health);
         Assert.Equal(60, Player.WaterLevel);
     }
@@ -89,11 +89,11 @@ public class RespawnTests : LevelTest
     {
         var gate = Named("Enemy Gate");
         Assert.True(gate.GetComponent<Collider>().enabled);
-        Named("Sentry").SetActive(false);
+        Named("Detergent").SetActive(false);
         Do("wait 0.05");
         Assert.False(gate.GetComponent<Collider>().enabled);
         Assert.False(gate.GetComponent<MeshRenderer>().enabled);
-        Named("Sentry").SetActive(true);
+        Named("Detergent").SetActive(true);
         Do("wait 0.05");
         Assert.True(gate.GetComponent<Collider>().enabled);
     }

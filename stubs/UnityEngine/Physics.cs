@@ -148,22 +148,21 @@ namespace UnityEngine
             {
                 if (!InMask(c, layerMask)) continue;
                 var b = c.bounds;
-                if (b.Contains(origin)) continue;
-                float tmin = 0, tmax = float.PositiveInfinity;
+                float near = float.NegativeInfinity, far = float.PositiveInfinity, sign = 0;
                 int axis = -1;
-                float sign = 0;
                 bool miss = false;
                 for (int i = 0; i < 3 && !miss; i++)
                 {
                     float o = origin[i], d = dir[i], lo = b.min[i], hi = b.max[i];
                     if (Math.Abs(d) < 1e-9f) { miss = o < lo || o > hi; continue; }
                     float t1 = (lo - o) / d, t2 = (hi - o) / d;
-                    float near = Math.Min(t1, t2), far = Math.Max(t1, t2);
-                    if (near > tmin) { tmin = near; axis = i; sign = d > 0 ? -1 : 1; }
-                    tmax = Math.Min(tmax, far);
-                    miss = tmin > tmax;
+                    if (Math.Min(t1, t2) > near) { near = Math.Min(t1, t2); axis = i; sign = d > 0 ? -1 : 1; }
+                    far = Math.Min(far, Math.Max(t1, t2));
+                    miss = near > far;
                 }
-                if (miss || axis < 0 || tmin > best) continue;
+                // A collider that holds the origin is not hit, as in Unity.
+                if (miss || axis < 0 || near < -1e-4f || near > best) continue;
+                var tmin = Math.Max(near, 0);
                 best = tmin;
                 found = true;
                 var n = Vector3.zero;
