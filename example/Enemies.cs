@@ -162,7 +162,7 @@ public static class Enemies
         Set(boss, "playermesh", Mesh<MeshRenderer>("Mesh", g.transform));
         Set(boss, "enemyHealthBarPrefab", HealthBar());
         Set(boss, "visibleHealthBar", true);
-        var flap = Box<BoxCollider>("Flap", g.transform, position + new Vector3(0, 0, -1.5f), Vector3.one);
+        var flap = Box<BoxCollider>("Flap", g.transform, position + new Vector3(0, -1.3f, -2.5f), Vector3.one);
         flap.tag = "Enemy";
         flap.gameObject.AddComponent<FlapHit>().Washmachinetf = g.transform;
         flap.GetComponent<FlapHit>().audioManager = audio;
@@ -170,7 +170,7 @@ public static class Enemies
         Set(boss, "flap", flap.transform);
         for (int i = 1; i <= 3; i++)
         {
-            var point = Box<BoxCollider>("Critical", g.transform, position + new Vector3(i * 2 - 4, 1, -1.5f), Vector3.one * 0.8f);
+            var point = Box<BoxCollider>("Critical", g.transform, position + new Vector3(i * 2 - 4, -1.3f, -1.5f), Vector3.one * 0.8f);
             point.tag = "Enemy";
             var weak = point.gameObject.AddComponent<WeakPoint>();
             weak.Washmachinetf = g.transform;

@@ -15,6 +15,7 @@ public static class Level
     public static void Triggers(PlayerStateManager player, AudioManager audio, Transform hud)
     {
         WaterPool(new Vector3(0, 0.5f, 10));
+        Box<BoxCollider>("Low Ceiling", null, new Vector3(-6, 1.6f, 10), new Vector3(3, 0.4f, 3), layer: 8);
         Trigger<waterslurp>("Slurp Water", new Vector3(0, 0.5f, 16), new Vector3(6, 1, 2)).audioManager = audio;
         Trigger<RegainHealth>("Health Pickup", new Vector3(0, 1, 22), new Vector3(2, 2, 2));
         Trigger<DmgScript>("Spikes", new Vector3(-6, 1, 22), new Vector3(2, 2, 2)).player = player.transform;
