@@ -12,7 +12,7 @@ using System.Linq;
 namespace UnityEngine.InputSystem
 {
     public enum InputActionType { Value, Button, PassThrough }
-    public enum InputActionPhase { Disabled, Waiting, Started, Performed, Canceled }
+    internal enum InputActionPhase { Started, Performed, Canceled }
 
     public struct InputBinding
     {
@@ -47,7 +47,6 @@ namespace UnityEngine.InputSystem
     public class InputActionAsset : ScriptableObject
     {
         internal readonly List<InputActionMap> maps = new List<InputActionMap>();
-        public IReadOnlyList<InputActionMap> actionMaps => maps;
         public InputActionMap FindActionMap(string nameOrId, bool throwIfNotFound = false) =>
             maps.FirstOrDefault(m => string.Equals(m.name, nameOrId, StringComparison.OrdinalIgnoreCase)) ??
             (throwIfNotFound ? throw new ArgumentException($"Cannot find action map '{nameOrId}'") : null);
@@ -74,8 +73,6 @@ namespace UnityEngine.InputSystem
         {
             internal object value;
             public InputAction action { get; internal set; }
-            public InputActionPhase phase { get; internal set; }
-            public T ReadValue<T>() where T : struct => value is T t ? t : default;
         }
 
         internal readonly List<InputBinding> list = new List<InputBinding>();
@@ -175,7 +172,7 @@ namespace UnityEngine.InputSystem
         void Raise(Action<CallbackContext> handlers, InputActionPhase phase)
         {
             if (handlers == null) return;
-            var ctx = new CallbackContext { action = this, phase = phase, value = phase == InputActionPhase.Canceled ? Zero() : value };
+            var ctx = new CallbackContext { action = this, value = phase == InputActionPhase.Canceled ? Zero() : value };
             foreach (Action<CallbackContext> h in handlers.GetInvocationList()) Host.Call(() => h(ctx));
         }
 
@@ -359,7 +356,7 @@ namespace UnityEngine.InputSystem
             ["<Keyboard>/leftAlt"] = KeyCode.LeftAlt, ["<Keyboard>/rightAlt"] = KeyCode.RightAlt,
             ["<Keyboard>/upArrow"] = KeyCode.UpArrow, ["<Keyboard>/downArrow"] = KeyCode.DownArrow,
             ["<Keyboard>/leftArrow"] = KeyCode.LeftArrow, ["<Keyboard>/rightArrow"] = KeyCode.RightArrow,
-            ["<Mouse>/leftButton"] = KeyCode.Mouse0, ["<Mouse>/rightButton"] = KeyCode.Mouse1, ["<Mouse>/middleButton"] = KeyCode.Mouse2,
+            ["<Mouse>/leftButton"] = KeyCode.Mouse0, ["<Mouse>/rightButton"] = KeyCode.Mouse1,
         };
 
         static KeyCode? Key(string path)

@@ -41,10 +41,7 @@ namespace UnityEngine.UI
         public Sprite sprite;
     }
 
-    public class Selectable : MonoBehaviour
-    {
-        public bool interactable = true;
-    }
+    public class Selectable : MonoBehaviour { }
 
     public class Button : Selectable
     {

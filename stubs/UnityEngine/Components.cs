@@ -13,15 +13,12 @@ namespace UnityEngine
     public class Material : Object
     {
         public Color color = Color.white;
-        readonly Dictionary<string, Color> colors = new Dictionary<string, Color>();
         public Material() { }
-        public Material(Material source) { name = source.name; color = source.color; foreach (var p in source.colors) colors[p.Key] = p.Value; }
+        public Material(Material source) { name = source.name; color = source.color; }
         public void SetColor(string propertyName, Color value)
         {
-            colors[propertyName] = value;
             if (propertyName == "_Color") color = value;
         }
-        public Color GetColor(string propertyName) => propertyName == "_Color" ? color : colors.TryGetValue(propertyName, out var c) ? c : default;
     }
 
     public class Mesh : Object { }
@@ -31,7 +28,6 @@ namespace UnityEngine
         public bool enabled = true;
         public Material[] sharedMaterials = { new Material() };
         [NonSerialized] bool instanced;
-        public Material sharedMaterial { get => sharedMaterials.FirstOrDefault(); set => sharedMaterials = new[] { value }; }
         public Material[] materials
         {
             get
@@ -52,7 +48,6 @@ namespace UnityEngine
         public Mesh sharedMesh;
         public float[] blendShapeWeights = new float[8];
         public void SetBlendShapeWeight(int index, float value) => blendShapeWeights[index] = value;
-        public float GetBlendShapeWeight(int index) => blendShapeWeights[index];
     }
 
     public class TrailRenderer : Renderer { }
@@ -100,10 +95,9 @@ namespace UnityEngine
         public RuntimeAnimatorController runtimeAnimatorController = new RuntimeAnimatorController();
         readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
         public string playing { get; private set; }
-        public float playingTime { get; private set; }
         public void SetBool(string name, bool value) => bools[name] = value;
         public bool GetBool(string name) => bools.TryGetValue(name, out var v) && v;
-        public void Play(string stateName, int layer, float normalizedTime) { playing = stateName; playingTime = normalizedTime; }
+        public void Play(string stateName, int layer, float normalizedTime) => playing = stateName;
     }
 
     public class AudioClip : Object

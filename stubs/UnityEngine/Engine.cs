@@ -13,29 +13,23 @@ namespace UnityEngine
     public static class Time
     {
         public static float time { get; private set; }
-        public static float unscaledTime { get; private set; }
         public static float timeScale { get; set; } = 1f;
         public static float fixedDeltaTime { get; set; } = 0.02f;
         static float frameDelta;
         public static float deltaTime => Host.inFixedStep ? fixedDeltaTime : frameDelta;
-        public static float unscaledDeltaTime { get; private set; }
-        public static int frameCount => Host.frame;
 
         internal static void Advance(float dt)
         {
-            unscaledDeltaTime = dt;
-            unscaledTime += dt;
             frameDelta = dt * timeScale;
             time += frameDelta;
         }
 
-        internal static void Reset() { time = unscaledTime = frameDelta = 0; timeScale = 1; }
+        internal static void Reset() { time = frameDelta = 0; timeScale = 1; }
     }
 
     public static class Debug
     {
         public static void Log(object message) => Host.Output(message?.ToString() ?? "Null");
-        public static void LogWarning(object message) => Host.Output("Warning: " + message);
         public static void LogError(object message) => Host.Output("Error: " + message);
         public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration = 0) { }
         public static void DrawRay(Vector3 start, Vector3 dir) { }
@@ -74,12 +68,7 @@ namespace UnityEngine
                 {
                     var p = line.Split('\t', 3);
                     if (p.Length < 3) continue;
-                    values[p[1]] = p[0] switch
-                    {
-                        "i" => int.Parse(p[2], CultureInfo.InvariantCulture),
-                        "f" => float.Parse(p[2], CultureInfo.InvariantCulture),
-                        _ => p[2],
-                    };
+                    values[p[1]] = p[0] == "i" ? int.Parse(p[2], CultureInfo.InvariantCulture) : float.Parse(p[2], CultureInfo.InvariantCulture);
                 }
                 return values;
             }
@@ -91,14 +80,11 @@ namespace UnityEngine
         public static bool HasKey(string key) => Values.ContainsKey(key);
         public static void SetInt(string key, int value) => Values[key] = value;
         public static void SetFloat(string key, float value) => Values[key] = value;
-        public static void SetString(string key, string value) => Values[key] = value;
         public static int GetInt(string key, int defaultValue = 0) => Values.TryGetValue(key, out var v) && v is int i ? i : defaultValue;
         public static float GetFloat(string key, float defaultValue = 0f) => Values.TryGetValue(key, out var v) && v is float f ? f : defaultValue;
-        public static string GetString(string key, string defaultValue = "") => Values.TryGetValue(key, out var v) && v is string s ? s : defaultValue;
-        public static void DeleteAll() => Values.Clear();
 
         public static void Save() => File.WriteAllLines(FilePath, Values.Select(p =>
-            (p.Value is int ? "i" : p.Value is float ? "f" : "s") + "\t" + p.Key + "\t" +
+            (p.Value is int ? "i" : "f") + "\t" + p.Key + "\t" +
             Convert.ToString(p.Value, CultureInfo.InvariantCulture)));
     }
 
@@ -121,13 +107,8 @@ namespace UnityEngine
         };
         public static Resolution[] resolutions => (Resolution[])list.Clone();
         public static Resolution currentResolution { get; private set; } = list[3];
-        public static bool fullScreen { get; set; } = true;
-        public static void SetResolution(int width, int height, bool fullscreen)
-        {
-            currentResolution = new Resolution { width = width, height = height };
-            fullScreen = fullscreen;
-        }
-        internal static void Reset() { currentResolution = list[3]; fullScreen = true; }
+        public static void SetResolution(int width, int height, bool fullscreen) => currentResolution = new Resolution { width = width, height = height };
+        internal static void Reset() => currentResolution = list[3];
     }
 
     public enum CursorLockMode { None, Locked, Confined }
@@ -146,31 +127,28 @@ namespace UnityEngine
         A, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
         UpArrow, DownArrow, RightArrow, LeftArrow,
         RightShift, LeftShift, RightControl, LeftControl, RightAlt, LeftAlt,
-        Mouse0, Mouse1, Mouse2,
+        Mouse0, Mouse1,
     }
 
     public static class Input
     {
-        static readonly HashSet<KeyCode> held = new HashSet<KeyCode>(), pressed = new HashSet<KeyCode>(), released = new HashSet<KeyCode>();
-        static readonly HashSet<KeyCode> down = new HashSet<KeyCode>(), up = new HashSet<KeyCode>();
+        static readonly HashSet<KeyCode> held = new HashSet<KeyCode>(), pressed = new HashSet<KeyCode>(), down = new HashSet<KeyCode>();
 
         /// <summary>Host-facing: the key goes down; GetKeyDown sees it in the next frame only.</summary>
         public static void Press(KeyCode key) { if (held.Add(key)) pressed.Add(key); }
         /// <summary>Host-facing: the key comes up.</summary>
-        public static void Release(KeyCode key) { if (held.Remove(key)) released.Add(key); }
+        public static void Release(KeyCode key) => held.Remove(key);
         internal static bool IsHeld(KeyCode key) => held.Contains(key);
 
         internal static void BeginFrame()
         {
             down.Clear(); down.UnionWith(pressed); pressed.Clear();
-            up.Clear(); up.UnionWith(released); released.Clear();
         }
-        internal static void EndFrame() { down.Clear(); up.Clear(); }
-        internal static void Reset() { held.Clear(); pressed.Clear(); released.Clear(); down.Clear(); up.Clear(); }
+        internal static void EndFrame() => down.Clear();
+        internal static void Reset() { held.Clear(); pressed.Clear(); down.Clear(); }
 
         public static bool GetKey(KeyCode key) => held.Contains(key);
         public static bool GetKeyDown(KeyCode key) => down.Contains(key);
-        public static bool GetKeyUp(KeyCode key) => up.Contains(key);
 
         public static float GetAxis(string axisName) => axisName switch
         {

@@ -38,9 +38,6 @@ namespace UnityEngine
             Host.QueueDestroy(obj, t);
         }
 
-        public static T FindObjectOfType<T>() where T : Object =>
-            Host.SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<T>().FirstOrDefault();
-
         static Object Clone(Object original, Transform parent, bool worldPositionStays, (Vector3, Quaternion)? pose)
         {
             if (original is null) throw new ArgumentException("The Object you want to instantiate is null.");
@@ -100,7 +97,7 @@ namespace UnityEngine
                 if (type == typeof(Behaviour) || type == typeof(MonoBehaviour)) continue;
                 foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (f.IsNotSerialized || (!engine && !Serialized(f))) continue;
+                    if (f.IsDefined(typeof(NonSerializedAttribute)) || (!engine && !Serialized(f))) continue;
                     f.SetValue(to, CopyValue(f.GetValue(from), map));
                 }
             }
@@ -139,7 +136,7 @@ namespace UnityEngine
             {
                 var n = Activator.CreateInstance(t, true);
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
-                    if (!f.IsNotSerialized) f.SetValue(n, CopyValue(f.GetValue(v), map));
+                    if (!f.IsDefined(typeof(NonSerializedAttribute))) f.SetValue(n, CopyValue(f.GetValue(v), map));
                 return n;
             }
             return v;
@@ -271,17 +268,12 @@ namespace UnityEngine
     {
         [NonSerialized] bool _enabled = true;
         public bool enabled { get => _enabled; set => _enabled = value; }
-        public bool isActiveAndEnabled => _enabled && gameObject.activeInHierarchy;
     }
 
     public class MonoBehaviour : Behaviour
     {
         public Coroutine StartCoroutine(IEnumerator routine) => Host.StartCoroutine(this, routine);
-        public void StopCoroutine(Coroutine routine) => Host.StopCoroutine(routine);
-        public void StopAllCoroutines() => Host.StopCoroutines(this);
         public void Invoke(string methodName, float time) => Host.Invoke(this, methodName, time);
-        public void CancelInvoke() => Host.CancelInvoke(this);
-        public bool IsInvoking(string methodName) => Host.IsInvoking(this, methodName);
         public static void print(object message) => Debug.Log(message);
     }
 
@@ -309,8 +301,6 @@ namespace UnityEngine
 
         public Transform parent { get => _parent; set => SetParent(value, true); }
         public Transform root => _parent == null ? this : _parent.root;
-        public int childCount => children.Count;
-        public Transform GetChild(int index) => children[index];
         public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
 
         public void SetParent(Transform p) => SetParent(p, true);
@@ -346,7 +336,6 @@ namespace UnityEngine
             set => localRotation = _parent == null ? value : Quaternion.Inverse(_parent.rotation) * value;
         }
         public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
-        public Vector3 localEulerAngles { get => localRotation.eulerAngles; set => localRotation = Quaternion.Euler(value); }
         public Vector3 lossyScale => _parent == null ? localScale : Vector3.Scale(_parent.lossyScale, localScale);
         public Vector3 forward { get => rotation * Vector3.forward; set => rotation = Quaternion.LookRotation(value); }
         public Vector3 right => rotation * Vector3.right;
@@ -363,7 +352,6 @@ namespace UnityEngine
             var v = Quaternion.Inverse(localRotation) * (inParent - localPosition);
             return new Vector3(v.x / localScale.x, v.y / localScale.y, v.z / localScale.z);
         }
-        public Vector3 TransformDirection(Vector3 d) => rotation * d;
 
         public void LookAt(Transform target) => LookAt(target.position);
         public void LookAt(Vector3 worldPosition)
@@ -371,7 +359,6 @@ namespace UnityEngine
             var d = worldPosition - position;
             if (d.sqrMagnitude > 1e-12f) rotation = Quaternion.LookRotation(d, Vector3.up);
         }
-        public void Translate(Vector3 d) => position += d;
     }
 
     public class RectTransform : Transform

@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
+    public enum ForceMode { Force, Impulse }
 
     public class PhysicMaterial : Object { }
 
@@ -19,18 +19,10 @@ namespace UnityEngine
         public Vector3 angularVelocity;
         public bool isKinematic;
         public bool useGravity = true;
-        public float mass = 1f;
 
-        public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force)
-        {
-            velocity += mode switch
-            {
-                ForceMode.Impulse => force / mass,
-                ForceMode.VelocityChange => force,
-                ForceMode.Acceleration => force * Time.fixedDeltaTime,
-                _ => force / mass * Time.fixedDeltaTime,
-            };
-        }
+        /// <summary>A body of mass 1: an impulse changes the velocity by the force, a force by force × dt.</summary>
+        public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force) =>
+            velocity += mode == ForceMode.Impulse ? force : force * Time.fixedDeltaTime;
     }
 
     public abstract class Collider : Component
