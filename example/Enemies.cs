@@ -30,11 +30,13 @@ public static class Enemies
         Boss(player.transform, audio, new Vector3(0, 2, 215), Find("Comic 3"));
     }
 
-    static GameObject Enemy(string name, Vector3 position)
+    /// <summary>An object tagged Enemy on the enemy layer, with a capsule collider unless it is a pod.</summary>
+    static GameObject Enemy(string name, Vector3 position, bool capsule = true)
     {
         var g = Obj(name, position: position);
         g.tag = "Enemy";
         g.layer = EnemyLayer;
+        if (capsule) g.AddComponent<CapsuleCollider>();
         return g;
     }
 
@@ -66,7 +68,6 @@ public static class Enemies
     public static EnemyStateManager Detergent(Transform player, Vector3 position)
     {
         var g = Enemy("Detergent", position);
-        g.AddComponent<CapsuleCollider>();
         var agent = g.AddComponent<NavMeshAgent>();
         agent.stoppingDistance = 0.5f;
         Mesh<MeshRenderer>("Circle", g.transform);
@@ -95,7 +96,7 @@ public static class Enemies
 
     public static T Pod<T>(string name, Vector3 position) where T : MonoBehaviour
     {
-        var g = Enemy(name, position);
+        var g = Enemy(name, position, capsule: false);
         g.AddComponent<SphereCollider>();
         var pod = g.AddComponent<T>();
         Set(pod, "agentNav", g.AddComponent<NavMeshAgent>());
@@ -110,7 +111,6 @@ public static class Enemies
     public static BruteBehaviourTree Brute(Transform player, Vector3 position)
     {
         var g = Enemy("Brute", position);
-        g.AddComponent<CapsuleCollider>();
         var brute = g.AddComponent<BruteBehaviourTree>();
         brute.player = player;
         brute.agentNav = g.AddComponent<NavMeshAgent>();
@@ -128,7 +128,6 @@ public static class Enemies
     public static BehaviourTree Tree(Transform player, Vector3 position)
     {
         var g = Enemy("Tree Enemy", position);
-        g.AddComponent<CapsuleCollider>();
         var tree = g.AddComponent<BehaviourTree>();
         tree.player = player;
         tree.agentNav = g.AddComponent<NavMeshAgent>();
@@ -138,7 +137,6 @@ public static class Enemies
     public static WashingmachineBehaviourTree Boss(Transform player, AudioManager audio, Vector3 position, GameObject comic)
     {
         var g = Enemy("Washing Machine", position);
-        g.AddComponent<CapsuleCollider>();
         var boss = g.AddComponent<WashingmachineBehaviourTree>();
         boss.player = player;
         boss.audioManager = audio;
