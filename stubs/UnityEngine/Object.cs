@@ -62,7 +62,6 @@ namespace UnityEngine
                     t.rotation = sourceRoot.transform.rotation;
                 }
             }
-            if (pose.HasValue && parent != null) t.SetParent(parent, true);
             Host.AddToScene(copy);
             return map[original];
         }
