@@ -116,6 +116,8 @@ public static class Game
         if (music != null)
             line += " | music: " + (music.clip == null ? "none" : music.clip.name) + (music.isPlaying ? "" : " (stopped or paused)") +
                 FormattableString.Invariant($" volume {music.volume:0.##}");
+        var live = Host.SceneObjects().Select(g => g.GetComponent<Cinemachine.CinemachineBrain>()).FirstOrDefault(b => b != null)?.ActiveVirtualCamera;
+        if (live != null) line += " | camera: " + live.name;
         if (Time.timeScale == 0) line += " | time stopped";
         return line;
     }

@@ -24,7 +24,7 @@ public static class Level
         Trigger<KillTrigger>("Kill Zone", new Vector3(6, 1, 34), new Vector3(2, 2, 2));
         Trigger<InstaKill>("Insta Kill", new Vector3(-6, 1, 34), new Vector3(2, 2, 2));
         Trigger<MusicTrigger>("Music Zone", new Vector3(0, 1, 40), new Vector3(6, 2, 4)).audioManager = audio;
-        var lockCam = Obj("Lock Cam").AddComponent<CinemachineFreeLook>();
+        var lockCam = Obj("Lock Cam", position: new Vector3(0, 6, 40)).AddComponent<CinemachineFreeLook>();
         lockCam.Priority = 1;
         Trigger<cameraLock>("Camera Lock", new Vector3(0, 1, 48), new Vector3(6, 2, 2)).freeLook = lockCam;
         Box<BoxCollider>("Cheat Wall", null, new Vector3(0, 2, 56), new Vector3(10, 4, 1)).gameObject.AddComponent<CheatScript>();
@@ -35,7 +35,7 @@ public static class Level
             Line(DialogType.Narrator, "", "Washing day. Something stirs in the basket.", KeyCode.Return),
             Line(DialogType.Dialog, "Sock", "Not me. Not this time.", KeyCode.Return),
         };
-        var dialogCam = Obj("Dialog Cam").AddComponent<CinemachineFreeLook>();
+        var dialogCam = Obj("Dialog Cam", position: new Vector3(0, 2, 56)).AddComponent<CinemachineFreeLook>();
         dialogCam.Priority = 1;
         dialogCam.gameObject.AddComponent<CheckforDialog>().dialogTrigger = dialog;
         Set(Trigger<DialogTriggerShirt>("Shirt Dialog Trigger", new Vector3(0, 1, 68), new Vector3(6, 2, 2)), "dialogs",

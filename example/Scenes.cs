@@ -157,6 +157,9 @@ public static class Scenes
 
         var pause = PauseMenu(audio);
         var player = Player(actions, pause.transform.Find("Respawn Panel").gameObject, thirdPerson, combat, crosshair);
+        var followTarget = player.transform.Find("CameraFollowTarget");
+        thirdPerson.GetComponent<CinemachineFreeLook>().Follow = followTarget;
+        combat.GetComponent<CinemachineVirtualCamera>().Follow = followTarget;
         var cam = camera.AddComponent<ThirdPersonCam>();
         cam.player = player.transform;
         cam.orientation = player.transform.Find("Orientation");

@@ -61,6 +61,18 @@ public class CombatTests : LevelTest
     }
 
     [Fact]
+    public void WalkAndShotFollowTheCameraTurnedByTheMouse()
+    {
+        var pod = Named("Pod2").transform.position;
+        MoveTo(pod.x - 7, pod.z);
+        Do("mouse 90 0", "wait 0.1", "press W", "wait 0.2", "release W", "wait 0.1");
+        Assert.Equal(pod.x - 6, Player.transform.position.x, 0);
+        Assert.Equal(pod.z, Player.transform.position.z, 1);
+        Do("press Mouse1", "press Mouse0", "release Mouse0", "wait 0.6");
+        Assert.Equal(90, Health("Pod2"));
+    }
+
+    [Fact]
     public void AimedShotTakesFiftyFromAWeakPoint()
     {
         var boss = Named("Washing Machine").GetComponent<WashingmachineBehaviourTree>();

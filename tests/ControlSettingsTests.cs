@@ -21,11 +21,11 @@ public class ControlSettingsTests : GameTest
     }
 
     [Fact]
-    public void SavedTogglesAndSensitivityShowOnOpen()
+    public void SavedTogglesAndSensitivityShowAfterARestart()
     {
-        PlayerPrefs.SetInt("Toggle_Y", 1);
-        PlayerPrefs.SetInt("Crouch_Toggle", 1);
-        PlayerPrefs.SetInt("Mouse_Sensitivity", 250);
+        Do("click Controls", "set Toggle Y true", "set Crouch toggle true", "set Slider 250");
+        PlayerPrefs.Save();
+        Game.Start();
         Do("click Controls");
         Assert.True(Find<Toggle>("Toggle Y").isOn);
         Assert.False(Find<Toggle>("Toggle X").isOn);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
@@ -22,6 +23,18 @@ public class DetergentTests : LevelTest
         Do("wait 0.5");
         Assert.Equal(80, Player.health);
         Assert.Contains(Channel("SFX").oneShots, c => c.name == "PlayerHit");
+    }
+
+    [Fact]
+    public void PatrolGoesOnToANewPointAfterReachingOne()
+    {
+        var points = new HashSet<Vector3>();
+        for (int i = 0; i < 40; i++)
+        {
+            Do("wait 0.5");
+            points.Add(enemy.agent.destination);
+        }
+        Assert.True(points.Count >= 10, $"{points.Count} points");
     }
 
     [Fact]

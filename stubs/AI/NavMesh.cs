@@ -1,5 +1,6 @@
 // Stand-in for Unity's AI navigation: all the world is walkable. A NavMeshAgent walks its
-// transform straight to its destination at its speed each frame, stopping at stoppingDistance;
+// transform straight to its destination at its speed each frame, stopping at stoppingDistance (its
+// remainingDistance is then at most stoppingDistance);
 // NavMesh.SamplePosition finds the point itself.
 using System.Linq;
 
@@ -28,7 +29,14 @@ namespace UnityEngine.AI
         public Vector3 destination { get; set; }
         public Vector3 velocity { get; private set; }
 
-        public float remainingDistance => hasPath ? Vector3.Distance(Flat(transform.position), Flat(destination)) : 0f;
+        public float remainingDistance
+        {
+            get
+            {
+                float dist = hasPath ? Vector3.Distance(Flat(transform.position), Flat(destination)) : 0f;
+                return dist - stoppingDistance < 1e-4f ? Mathf.Min(dist, stoppingDistance) : dist;
+            }
+        }
 
         public bool SetDestination(Vector3 target)
         {

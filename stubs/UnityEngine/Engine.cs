@@ -68,7 +68,7 @@ namespace UnityEngine
                 {
                     var p = line.Split('\t', 3);
                     if (p.Length < 3) continue;
-                    values[p[1]] = p[0] == "i" ? int.Parse(p[2], CultureInfo.InvariantCulture) : float.Parse(p[2], CultureInfo.InvariantCulture);
+                    values[p[1]] = p[0] == "i" ? (object)int.Parse(p[2], CultureInfo.InvariantCulture) : float.Parse(p[2], CultureInfo.InvariantCulture);
                 }
                 return values;
             }

@@ -91,6 +91,7 @@ namespace UnityEngine
             StepCoroutines();
             RunInvokes();
             Broadcast("LateUpdate");
+            Cinemachine.CinemachineBrain.StepAll();
             RunDestroyQueue();
             Input.EndFrame();
             if (pendingScene is int next)

@@ -1,4 +1,5 @@
-// Stand-in for Unity's physics (PhysX), plain: every collider is its axis-aligned bounding box.
+// Stand-in for Unity's physics (PhysX), plain: every collider is its axis-aligned bounding box (a
+// sphere's keeps its size as it turns, a capsule's follows its axis).
 // Each fixed step a non-kinematic Rigidbody falls by gravity and moves by its velocity, is put back
 // out of the solid colliders it moved into (losing its velocity on that axis), and overlapping or
 // touching boxes send OnTrigger*/OnCollision* to the colliders' objects and their Rigidbody's
@@ -31,20 +32,19 @@ namespace UnityEngine
         public bool isTrigger;
         public PhysicMaterial sharedMaterial;
         public Vector3 center;
-        protected abstract Vector3 LocalSize { get; }
+        /// <summary>Half the size of the world-aligned box around the collider.</summary>
+        protected abstract Vector3 Extents();
 
-        public Bounds bounds
+        public Bounds bounds => new Bounds(transform.TransformPoint(center), Extents() * 2f);
+
+        /// <summary>The extents of a box of that local size, turned with its object.</summary>
+        protected Vector3 BoxExtents(Vector3 size)
         {
-            get
-            {
-                var t = transform;
-                var half = Vector3.Scale(t.lossyScale, LocalSize) * 0.5f;
-                var r = t.rotation;
-                Vector3 ax = r * new Vector3(half.x, 0, 0), ay = r * new Vector3(0, half.y, 0), az = r * new Vector3(0, 0, half.z);
-                var ext = new Vector3(Math.Abs(ax.x) + Math.Abs(ay.x) + Math.Abs(az.x),
-                    Math.Abs(ax.y) + Math.Abs(ay.y) + Math.Abs(az.y), Math.Abs(ax.z) + Math.Abs(ay.z) + Math.Abs(az.z));
-                return new Bounds(t.TransformPoint(center), ext * 2f);
-            }
+            var half = Vector3.Scale(transform.lossyScale, size) * 0.5f;
+            var r = transform.rotation;
+            Vector3 ax = r * new Vector3(half.x, 0, 0), ay = r * new Vector3(0, half.y, 0), az = r * new Vector3(0, 0, half.z);
+            return new Vector3(Math.Abs(ax.x) + Math.Abs(ay.x) + Math.Abs(az.x),
+                Math.Abs(ax.y) + Math.Abs(ay.y) + Math.Abs(az.y), Math.Abs(ax.z) + Math.Abs(ay.z) + Math.Abs(az.z));
         }
 
         public Rigidbody attachedRigidbody
@@ -66,27 +66,41 @@ namespace UnityEngine
     public class BoxCollider : Collider
     {
         public Vector3 size = Vector3.one;
-        protected override Vector3 LocalSize => size;
+        protected override Vector3 Extents() => BoxExtents(size);
     }
 
     public class SphereCollider : Collider
     {
         public float radius = 0.5f;
-        protected override Vector3 LocalSize => Vector3.one * (radius * 2);
+
+        /// <summary>A sphere's box does not turn: the radius times the largest scale, all ways.</summary>
+        protected override Vector3 Extents()
+        {
+            var s = transform.lossyScale;
+            return Vector3.one * (radius * Math.Max(Math.Abs(s.x), Math.Max(Math.Abs(s.y), Math.Abs(s.z))));
+        }
     }
 
     public class CapsuleCollider : Collider
     {
         public float radius = 0.5f;
         public float height = 2f;
-        protected override Vector3 LocalSize => new Vector3(radius * 2, Math.Max(height, radius * 2), radius * 2);
+
+        /// <summary>A capsule along its object's up axis: the segment between its end spheres' centres, plus the radius.</summary>
+        protected override Vector3 Extents()
+        {
+            var s = transform.lossyScale;
+            float r = radius * Math.Max(Math.Abs(s.x), Math.Abs(s.z));
+            var axis = transform.rotation * new Vector3(0, Math.Max(0, height * Math.Abs(s.y) * 0.5f - r), 0);
+            return new Vector3(Math.Abs(axis.x) + r, Math.Abs(axis.y) + r, Math.Abs(axis.z) + r);
+        }
     }
 
     public class CharacterController : Collider
     {
         public float radius = 0.5f;
         public float height = 2f;
-        protected override Vector3 LocalSize => new Vector3(radius * 2, height, radius * 2);
+        protected override Vector3 Extents() => BoxExtents(new Vector3(radius * 2, height, radius * 2));
     }
 
     public struct RaycastHit
