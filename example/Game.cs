@@ -11,10 +11,14 @@ using UnityEngine.UI;
 /// </summary>
 public static class Game
 {
+    /// <summary>The button under the pointer.</summary>
+    static GameObject hovered;
+
     /// <summary>Starts the game as Unity would: the build list, then scene 0 and its first frame.</summary>
     public static void Start()
     {
         Host.Reset();
+        hovered = null;
         PlayerPrefs.Reload();
         Scenes.Register();
         Host.LoadScene(0);
@@ -51,12 +55,22 @@ public static class Game
                     !float.TryParse(d[1], NumberStyles.Float, CultureInfo.InvariantCulture, out var dy)) return "mouse DX DY";
                 Mouse.Move(dx, dy);
                 break;
+            case "hover":
+                var target = Find<Button>(arg);
+                if (target == null) return $"no button '{arg}' on screen";
+                if (hovered != target.gameObject)
+                {
+                    if (hovered != null) hovered.GetComponent<PointerEvents>()?.exit.Invoke();
+                    hovered = target.gameObject;
+                    hovered.GetComponent<PointerEvents>()?.enter.Invoke();
+                }
+                break;
             case "wait":
                 if (!float.TryParse(arg, NumberStyles.Float, CultureInfo.InvariantCulture, out var seconds)) return "wait SECONDS";
                 Host.Run(seconds);
                 return null;
             default:
-                return $"unknown command '{parts[0]}' (press, release, click, set, mouse, wait)";
+                return $"unknown command '{parts[0]}' (press, release, click, set, mouse, hover, wait)";
         }
         Host.Frame();
         return null;
@@ -116,6 +130,7 @@ public static class Game
         if (music != null)
             line += " | music: " + (music.clip == null ? "none" : music.clip.name) + (music.isPlaying ? "" : " (stopped or paused)") +
                 FormattableString.Invariant($" volume {music.volume:0.##}");
+        if (hovered != null && hovered.activeInHierarchy) line += " | hover: " + hovered.name + " (" + hovered.GetComponent<Image>().sprite?.name + ")";
         var live = Host.SceneObjects().Select(g => g.GetComponent<Cinemachine.CinemachineBrain>()).FirstOrDefault(b => b != null)?.ActiveVirtualCamera;
         if (live != null) line += " | camera: " + live.name;
         if (Time.timeScale == 0) line += " | time stopped";

@@ -67,10 +67,10 @@ public static class Level
         return pool;
     }
 
-    /// <summary>A barrier that stands while its enemy is active.</summary>
+    /// <summary>A barrier across the way that stands while its enemy is active.</summary>
     public static DisableOnEnemyDeath EnemyGate(GameObject enemy, Vector3 position)
     {
-        var gate = Box<BoxCollider>("Enemy Gate", null, position, new Vector3(10, 4, 1));
+        var gate = Box<BoxCollider>("Enemy Gate", null, position, new Vector3(40, 4, 1));
         gate.gameObject.AddComponent<MeshRenderer>();
         return Set(gate.gameObject.AddComponent<DisableOnEnemyDeath>(), "enemy", enemy);
     }

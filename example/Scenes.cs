@@ -22,11 +22,17 @@ public static class Scenes
     public const int GroundLayer = 3;
     public const int PlayerLayer = 6;
 
+    /// <summary>The project's one input-actions asset, made once a run, as Unity's is.</summary>
+    static InputActionAsset actions;
+
     public static void Register()
     {
+        actions = new DefaultInputActions().asset;
         Host.BuildList.Clear();
         Host.BuildList.Add(MainMenuScene);
         Host.BuildList.Add(LevelScene);
+        // A blank placeholder for the next level, which the project does not hold.
+        Host.BuildList.Add(() => { });
     }
 
     public static void MainMenuScene()
@@ -45,9 +51,14 @@ public static class Scenes
         foreach (var (name, call) in new (string, System.Action)[]
                  { ("New Game", menu.StartNewGame), ("Options", menu.Options), ("Controls", menu.Control), ("Credits", menu.Credits), ("Exit", menu.Exit) })
         {
-            var swap = Button(name, main.transform, call).gameObject.AddComponent<SpriteSwap>();
+            var button = Button(name, main.transform, call).gameObject;
+            var swap = button.AddComponent<SpriteSwap>();
             swap.@default = new Sprite { name = name + " default" };
             swap.onHover = new Sprite { name = name + " hover" };
+            button.GetComponent<Image>().sprite = swap.@default;
+            var pointer = button.AddComponent<PointerEvents>();
+            pointer.enter.AddListener(swap.Hover);
+            pointer.exit.AddListener(swap.Default);
         }
 
         var options = Obj("Options", canvas.transform, active: false);
@@ -98,9 +109,8 @@ public static class Scenes
     {
         var events = Obj("EventSystem");
         events.tag = "EventSystem";
-        var module = events.AddComponent<InputSystemUIInputModule>();
-        module.actionsAsset = new DefaultInputActions().asset;
-        return module.actionsAsset;
+        events.AddComponent<InputSystemUIInputModule>().actionsAsset = actions;
+        return actions;
     }
 
     /// <summary>The control-settings panel with the hierarchy it looks up, its widgets wired to it.</summary>
@@ -247,9 +257,7 @@ public static class Scenes
         player.AddComponent<PlayerMovement>();
         var circle = Obj("Circle", player.transform, Vector3.up);
         circle.layer = PlayerLayer;
-        var reach = circle.AddComponent<SphereCollider>();
-        reach.isTrigger = true;
-        reach.radius = 1;
+        circle.AddComponent<SphereCollider>().radius = 1;
         var damage = Obj("DamagePlayer", player.transform, active: false);
         var model = Obj("PlayerObj", player.transform);
         model.AddComponent<MeshRenderer>();
@@ -283,4 +291,10 @@ public static class Scenes
         player.AddComponent<PlayerInput>().actions = actions;
         return state;
     }
+}
+
+/// <summary>What a button's EventTrigger does in the scene: calls its listeners when the pointer enters and leaves.</summary>
+public class PointerEvents : MonoBehaviour
+{
+    public UnityEngine.Events.UnityEvent enter = new UnityEngine.Events.UnityEvent(), exit = new UnityEngine.Events.UnityEvent();
 }

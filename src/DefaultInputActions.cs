@@ -21,7 +21,7 @@ public class DefaultInputActions
             .With("Right", "<Keyboard>/d");
         m_Player.AddAction("Look", InputActionType.Value, "<Mouse>/delta");
         // The mouse's left button is Fire's second binding; the settings panel remaps that one.
-        m_Player.AddAction("Fire", InputActionType.Button, "<Keyboard>/enter").AddBinding("<Mouse>/leftButton");
+        m_Player.AddAction("Fire", InputActionType.Button, "<Gamepad>/rightTrigger").AddBinding("<Mouse>/leftButton");
         m_Player.AddAction("Aim", InputActionType.Button, "<Mouse>/rightButton");
         m_Player.AddAction("Jump", InputActionType.Button, "<Keyboard>/space");
         m_Player.AddAction("Crouch", InputActionType.Button, "<Keyboard>/leftCtrl");

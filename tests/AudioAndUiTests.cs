@@ -77,13 +77,14 @@ public class AudioAndUiTests : GameTest
     }
 
     [Fact]
-    public void SpriteSwapShowsHoverAndDefault()
+    public void HoverSwapsAMenuButtonsSpriteAndBack()
     {
-        var swap = Find<SpriteSwap>("Options");
-        swap.Hover();
-        Assert.Equal("Options hover", swap.GetComponent<Image>().sprite.name);
-        swap.Default();
-        Assert.Equal("Options default", swap.GetComponent<Image>().sprite.name);
+        Assert.Equal("Options default", Find<Image>("Options").sprite.name);
+        Do("hover Options");
+        Assert.Contains("hover: Options (Options hover)", Game.Status());
+        Do("hover Credits");
+        Assert.Equal("Options default", Find<Image>("Options").sprite.name);
+        Assert.Equal("Credits hover", Find<Image>("Credits").sprite.name);
     }
 
     [Fact]

@@ -50,7 +50,6 @@ public class ComicAndDialogTests : LevelTest
     [Fact]
     public void ThirdComicLoadsTheNextScene()
     {
-        Host.BuildList.Add(() => new GameObject("The End"));
         Named("Comic 3").SetActive(true);
         MoveTo(0, 260);
         Assert.True(Named("Comic 3 Panel").GetComponent<Image>().enabled);
@@ -83,6 +82,7 @@ public class ComicAndDialogTests : LevelTest
         Assert.False(dialog.activeSelf);
         Assert.False(Player.rigidBody.isKinematic);
         Assert.Equal(1, cam.Priority);
+        Assert.DoesNotContain(Channel("SFX").oneShots, c => c.name.StartsWith("Whip"));
     }
 
     [Fact]

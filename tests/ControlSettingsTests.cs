@@ -82,6 +82,15 @@ public class ControlSettingsTests : GameTest
     }
 
     [Fact]
+    public void DirectionRemappedInTheMainMenuWalksThePlayer()
+    {
+        Do("click Controls", "click Forward/Button", "press I", "release I", "click Back");
+        var player = StartLevel();
+        Do("press I", "wait 1", "release I");
+        Assert.Equal(5, player.transform.position.z, 0);
+    }
+
+    [Fact]
     public void EscapeCancelsARemap()
     {
         Do("click Controls", "click Dash/Button", "press Escape", "release Escape");

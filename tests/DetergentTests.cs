@@ -76,6 +76,33 @@ public class DetergentTests : LevelTest
     }
 
     [Fact]
+    public void TouchingTheDetergentLeavesItToBeBeaten()
+    {
+        MoveTo(enemy.transform.position.x, enemy.transform.position.z - 1.2f, 1);
+        Assert.Empty(GameObject.Find("DialogManager").GetComponent<triggers.Dialog.DialogManager>().Dialogs);
+        Assert.True(enemy.GetComponent<Collider>().enabled);
+        Press("Mouse0");
+        Assert.Equal(90, enemy.health);
+        enemy.TakeDamage(90);
+        Do("wait 0.5");
+        Assert.False(enemy.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void GateStopsThePlayerUntilTheDetergentIsDead()
+    {
+        foreach (var x in new[] { 0f, 15f })
+        {
+            MoveTo(x, 113);
+            Do("press W", "wait 1", "release W");
+            Assert.True(Player.transform.position.z < 115, $"z {Player.transform.position.z} at x {x}");
+        }
+        enemy.TakeDamage(100);
+        Do("wait 0.5", "press W", "wait 1", "release W");
+        Assert.True(Player.transform.position.z > 117);
+    }
+
+    [Fact]
     public void RevertBringsTheDetergentBackWithItsHealth()
     {
         MoveTo(0, 28);

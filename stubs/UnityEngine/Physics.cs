@@ -120,8 +120,9 @@ namespace UnityEngine
     public class Collision
     {
         public Collider collider { get; internal set; }
-        public GameObject gameObject => collider.gameObject;
-        public Transform transform => collider.transform;
+        /// <summary>The body that was hit, or the collider's object when it has no Rigidbody.</summary>
+        public GameObject gameObject => rigidbody != null ? rigidbody.gameObject : collider.gameObject;
+        public Transform transform => gameObject.transform;
         public Rigidbody rigidbody => collider.attachedRigidbody;
     }
 
