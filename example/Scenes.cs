@@ -257,7 +257,7 @@ public static class Scenes
         player.AddComponent<PlayerMovement>();
         var circle = Obj("Circle", player.transform, Vector3.up);
         circle.layer = PlayerLayer;
-        circle.AddComponent<SphereCollider>().radius = 1;
+        circle.AddComponent<CapsuleCollider>();
         var damage = Obj("DamagePlayer", player.transform, active: false);
         var model = Obj("PlayerObj", player.transform);
         model.AddComponent<MeshRenderer>();

@@ -10,8 +10,11 @@ public class PlayerCrouchState : IPlayerBaseState
 
     public void EnterState(PlayerStateManager player)
     {
-        // Handlers are added on every entry and never removed, so repeated entries stack more
-        // subscriptions.
+        // Each handler is removed before it is added, so repeated entries keep one subscription.
+        player._controls.Player.Crouch.started -= OnCrouch;
+        player._controls.Player.Crouch.canceled -= OnCrouchStoped;
+        player._controls.Player.Move.started -= OnMove;
+        player._controls.Player.Move.canceled -= OnMoveStoped;
         player._controls.Player.Crouch.started += OnCrouch;
         player._controls.Player.Crouch.canceled += OnCrouchStoped;
 

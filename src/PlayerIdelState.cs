@@ -6,12 +6,17 @@ public class PlayerIdelState : IPlayerBaseState
     private DefaultInputActions _controls;
 
     /// <summary>
-    /// Entering idle resets speed to walkSpeed and adds input handlers again, which are never
-    /// removed.
+    /// Entering idle resets speed to walkSpeed and subscribes its input handlers once, removing
+    /// them before adding them.
     /// </summary>
     public void EnterState(PlayerStateManager player)
     {
         player.moveSpeed = player.walkSpeed;
+
+        player._controls.Player.Move.started -= OnMove;
+        player._controls.Player.Jump.started -= OnJump;
+        player._controls.Player.Crouch.started -= OnCrouch;
+        player._controls.Player.Dash.started -= OnDash;
 
         player._controls.Player.Move.started += OnMove;
         player._controls.Player.Jump.started += OnJump;

@@ -28,9 +28,9 @@ public class ComicAndDialogTests : LevelTest
     public void CircleKeepsItsSizeAsThePlayerTurnsSoTheComicStillCloses()
     {
         Player.transform.rotation = Quaternion.Euler(0, 45, 0);
-        MoveTo(0, 71.8f);
+        MoveTo(0, 72.4f);
         Assert.False(Named("Comic 1 Panel").GetComponent<Image>().enabled);
-        MoveTo(0, 72.2f);
+        MoveTo(0, 72.7f);
         Assert.True(Named("Comic 1 Panel").GetComponent<Image>().enabled);
         Player.transform.rotation = Quaternion.identity;
         Do("wait 0.1", "press Space", "wait 0.05", "release Space");

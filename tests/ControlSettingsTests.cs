@@ -100,13 +100,15 @@ public class ControlSettingsTests : GameTest
     }
 
     [Fact]
-    public void InvertedLookTurnsThePlayersCameraTheOtherWay()
+    public void InvertedLookWithNoSavedSensitivityTurnsThePlayersCameraTheOtherWay()
     {
         var player = StartLevel();
         Press("Escape");
-        Do("click KeyMap", "set Slider 1000", "set Toggle X true", "click Back", "click Resume");
+        Do("click KeyMap", "set Toggle Y true");
+        Assert.Equal("1", Find<TMP_InputField>("InputField (TMP)").text);
+        Do("click Back", "click Resume");
         var target = (Transform)Build.Get(player, "cameraFollowTarget");
-        Do("mouse 100 0", "wait 0.02");
-        Assert.True(target.eulerAngles.y > 180, $"yaw {target.eulerAngles.y}");
+        Do("mouse 0 1000", "wait 0.02");
+        Assert.Equal(1, target.eulerAngles.x, 1);
     }
 }

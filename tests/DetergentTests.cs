@@ -95,7 +95,7 @@ public class DetergentTests : LevelTest
         {
             MoveTo(x, 113);
             Do("press W", "wait 1", "release W");
-            Assert.True(Player.transform.position.z < 115, $"z {Player.transform.position.z} at x {x}");
+            Assert.True(Player.transform.position.z < 115.5f, $"z {Player.transform.position.z} at x {x}");
         }
         enemy.TakeDamage(100);
         Do("wait 0.5", "press W", "wait 1", "release W");

@@ -73,13 +73,24 @@ public class PlayerTests : LevelTest
     }
 
     [Fact]
-    public void CrouchToggleKeepsThePlayerDownUntilPressedAgain()
+    public void CrouchToggleFlipsOnEachPressThenHoldCrouchesWhileHeld()
     {
         PlayerPrefs.SetInt("Crouch_Toggle", 1);
-        Do("press LeftControl", "wait 0.05", "release LeftControl", "wait 0.3");
-        Assert.Equal(0.5f, Player.transform.localScale.y);
-        Do("press LeftControl", "wait 0.05", "release LeftControl", "wait 0.3");
-        Assert.Equal(1f, Player.transform.localScale.y);
+        var heights = new float[4];
+        for (int i = 0; i < 4; i++)
+        {
+            Do("press LeftControl", "wait 0.05", "release LeftControl", "wait 0.3");
+            heights[i] = Player.transform.localScale.y;
+        }
+        Assert.Equal(new[] { 0.5f, 1f, 0.5f, 1f }, heights);
+        PlayerPrefs.SetInt("Crouch_Toggle", 0);
+        for (int i = 0; i < 2; i++)
+        {
+            Do("press LeftControl", "wait 0.1");
+            Assert.Equal(0.5f, Player.transform.localScale.y);
+            Do("release LeftControl", "wait 0.1");
+            Assert.Equal(1f, Player.transform.localScale.y);
+        }
     }
 
     [Fact]

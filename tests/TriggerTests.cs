@@ -35,7 +35,7 @@ public class TriggerTests : LevelTest
     {
         MoveTo(0, 53);
         Do("press W", "wait 1");
-        Assert.Equal(54.5f, Player.transform.position.z, 1);
+        Assert.Equal(55, Player.transform.position.z, 1);
         Do("press C", "wait 0.5", "release W", "release C", "wait 0.1");
         Assert.True(Player.transform.position.z > 55.5f);
         Assert.False(Named("Cheat Wall").GetComponent<Collider>().enabled);

@@ -147,9 +147,9 @@ namespace Menu
             _aimToggle = PlayerPrefs.GetInt("Aim_Toggle") == 1;
 
             // With no saved value this is 0, and the assignment to the slider clamps it to the
-            // slider's range while the text still shows 0.
-            _sensitivityScale = PlayerPrefs.GetInt("Mouse_Sensitivity");
-            _sensitivitySlider.value = _sensitivityScale;
+            // slider's range; the scale and the text take the value the slider shows.
+            _sensitivitySlider.value = PlayerPrefs.GetInt("Mouse_Sensitivity");
+            _sensitivityScale = (int)_sensitivitySlider.value;
             _sensittivityInputTMPText.text = _sensitivityScale.ToString();
         }
 
