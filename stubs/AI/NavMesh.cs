@@ -1,8 +1,6 @@
 // Stand-in for Unity's AI navigation: all the world is walkable. A NavMeshAgent walks its
 // transform straight to its destination at its speed each frame, stopping at stoppingDistance (its
-// remainingDistance is then at most stoppingDistance);
-// NavMesh.SamplePosition finds the point itself.
-using System.Linq;
+// remainingDistance is then at most stoppingDistance); NavMesh.SamplePosition finds the point itself.
 
 namespace UnityEngine.AI
 {
@@ -49,7 +47,7 @@ namespace UnityEngine.AI
 
         internal static void StepAll(float dt)
         {
-            foreach (var agent in Host.SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<NavMeshAgent>()).ToList())
+            foreach (var agent in Host.ActiveComponents<NavMeshAgent>())
                 if (agent.enabled) agent.Step(dt);
         }
 

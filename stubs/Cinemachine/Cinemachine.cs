@@ -21,13 +21,12 @@ namespace Cinemachine
         /// <summary>How far behind its Follow target a virtual camera sits.</summary>
         const float FollowDistance = 4f;
 
-        public CinemachineVirtualCameraBase ActiveVirtualCamera => Host.SceneObjects().Where(g => g.activeInHierarchy)
-            .SelectMany(g => g.GetComponents<CinemachineVirtualCameraBase>()).Where(c => c.enabled)
-            .OrderByDescending(c => c.Priority).FirstOrDefault();
+        public CinemachineVirtualCameraBase ActiveVirtualCamera => Host.ActiveComponents<CinemachineVirtualCameraBase>()
+            .Where(c => c.enabled).OrderByDescending(c => c.Priority).FirstOrDefault();
 
         internal static void StepAll()
         {
-            foreach (var brain in Host.SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<CinemachineBrain>()).ToList())
+            foreach (var brain in Host.ActiveComponents<CinemachineBrain>())
                 if (brain.enabled) brain.Place();
         }
 

@@ -177,12 +177,12 @@ namespace UnityEngine
             }
         }
 
-        static IEnumerable<MonoBehaviour> LiveBehaviours() =>
-            scene.Where(g => !g.destroyed && g.activeInHierarchy).SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();
+        /// <summary>The components T on the scene's active objects, in scene order.</summary>
+        internal static List<T> ActiveComponents<T>() => SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<T>()).ToList();
 
         static void RunStarts()
         {
-            foreach (var mb in LiveBehaviours())
+            foreach (var mb in ActiveComponents<MonoBehaviour>())
                 if (mb.awoken && !mb.started && mb.enabled && !mb.destroyed && mb.gameObject.activeInHierarchy)
                 {
                     mb.started = true;
@@ -192,7 +192,7 @@ namespace UnityEngine
 
         static void Broadcast(string message)
         {
-            foreach (var mb in LiveBehaviours())
+            foreach (var mb in ActiveComponents<MonoBehaviour>())
                 if (mb.started && mb.enabled && !mb.destroyed && mb.gameObject.activeInHierarchy)
                     Send(mb, message, null);
         }

@@ -38,10 +38,11 @@ namespace UnityEngine
         public Bounds bounds => new Bounds(transform.TransformPoint(center), Extents() * 2f);
 
         /// <summary>The extents of a box of that local size, turned with its object.</summary>
-        protected Vector3 BoxExtents(Vector3 size)
+        protected Vector3 BoxExtents(Vector3 size) => TurnedExtents(transform.rotation, Vector3.Scale(transform.lossyScale, size) * 0.5f);
+
+        /// <summary>The world-aligned extents of a box with those half extents, turned by r.</summary>
+        internal static Vector3 TurnedExtents(Quaternion r, Vector3 half)
         {
-            var half = Vector3.Scale(transform.lossyScale, size) * 0.5f;
-            var r = transform.rotation;
             Vector3 ax = r * new Vector3(half.x, 0, 0), ay = r * new Vector3(0, half.y, 0), az = r * new Vector3(0, 0, half.z);
             return new Vector3(Math.Abs(ax.x) + Math.Abs(ay.x) + Math.Abs(az.x),
                 Math.Abs(ax.y) + Math.Abs(ay.y) + Math.Abs(az.y), Math.Abs(ax.z) + Math.Abs(ay.z) + Math.Abs(az.z));
@@ -137,7 +138,7 @@ namespace UnityEngine
         internal static void Reset() => contacts.Clear();
 
         static List<Collider> Colliders() =>
-            Host.SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<Collider>().Where(c => c.enabled).ToList();
+            Host.ActiveComponents<Collider>().Where(c => c.enabled).ToList();
 
         static bool InMask(Collider c, int mask) => (mask & (1 << c.gameObject.layer)) != 0;
 
@@ -193,18 +194,14 @@ namespace UnityEngine
 
         public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation, int layerMask = AllLayers)
         {
-            Vector3 ax = orientation * new Vector3(halfExtents.x, 0, 0), ay = orientation * new Vector3(0, halfExtents.y, 0),
-                az = orientation * new Vector3(0, 0, halfExtents.z);
-            var ext = new Vector3(Math.Abs(ax.x) + Math.Abs(ay.x) + Math.Abs(az.x),
-                Math.Abs(ax.y) + Math.Abs(ay.y) + Math.Abs(az.y), Math.Abs(ax.z) + Math.Abs(ay.z) + Math.Abs(az.z));
-            var box = new Bounds(center, ext * 2f);
+            var box = new Bounds(center, Collider.TurnedExtents(orientation, halfExtents) * 2f);
             return Colliders().Where(c => InMask(c, layerMask) && c.bounds.Intersects(box)).ToArray();
         }
 
         internal static void Step()
         {
             var colliders = Colliders();
-            foreach (var rb in Host.SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<Rigidbody>().ToList())
+            foreach (var rb in Host.ActiveComponents<Rigidbody>())
             {
                 if (rb.isKinematic || rb.destroyed) continue;
                 if (rb.useGravity) rb.velocity += gravity * Time.fixedDeltaTime;
