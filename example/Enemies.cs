@@ -55,7 +55,8 @@ public static class Enemies
         return Host.MakePrefab(bar);
     }
 
-    static GameObject Projectile<T>(string name) where T : Component
+    /// <summary>A shot prefab: a small trigger sphere with a Rigidbody that gravity leaves alone, moved by its script T.</summary>
+    public static GameObject Projectile<T>(string name) where T : Component
     {
         var shot = Obj(name);
         shot.AddComponent<Rigidbody>().useGravity = false;

@@ -233,17 +233,6 @@ public static class Scenes
         return Host.MakePrefab(overlay);
     }
 
-    /// <summary>The player's water shot: a trigger sphere with a Rigidbody, destroyed by other layers.</summary>
-    public static GameObject WaterShot()
-    {
-        var shot = Obj("WaterShot");
-        shot.AddComponent<Rigidbody>().useGravity = false;
-        shot.AddComponent<SphereCollider>().isTrigger = true;
-        shot.transform.localScale = Vector3.one * 0.3f;
-        shot.AddComponent<ShootingScriptPlayer>();
-        return Host.MakePrefab(shot);
-    }
-
     /// <summary>The Player with its children, its overlay and shot prefabs and its PlayerInput.</summary>
     public static PlayerStateManager Player(InputActionAsset actions, GameObject respawnScreen, GameObject thirdPersonCam,
         GameObject combatCam, GameObject crosshair)
@@ -277,7 +266,7 @@ public static class Scenes
         state.attackingArea = attack.transform;
         state.sling = sling;
         state.damageIndicator = damage;
-        state.shootingProjectile = WaterShot();
+        state.shootingProjectile = Enemies.Projectile<ShootingScriptPlayer>("WaterShot");
         state.thirdPersonCam = thirdPersonCam;
         state.combatCam = combatCam;
         state.combatLookAt = Obj("CombatLookAt", player.transform).transform;

@@ -5,8 +5,6 @@ using Xunit;
 
 public class AudioAndUiTests : GameTest
 {
-    static AudioSource Channel(string name) => GameObject.FindWithTag("Audio").transform.Find(name).GetComponent<AudioSource>();
-
     [Fact]
     public void EachChannelPlaysStopsPausesAndResumes()
     {

@@ -38,6 +38,8 @@ public abstract class GameTest : IDisposable
 
     protected static T Find<T>(string name) where T : Component => Game.Find<T>(name);
 
+    protected static AudioSource Channel(string name) => Scenes.Source(GameObject.FindWithTag("Audio").GetComponent<AudioManager>(), name);
+
     protected static bool Open(string panel) => Game.Status().Contains(panel);
 
     public virtual void Dispose()

@@ -13,7 +13,5 @@ public abstract class LevelTest : GameTest
         Do("wait " + wait.ToString(System.Globalization.CultureInfo.InvariantCulture));
     }
 
-    protected static AudioSource Channel(string name) => GameObject.FindWithTag("Audio").transform.Find(name).GetComponent<AudioSource>();
-
     protected static GameObject Named(string name) => Build.Find(name);
 }

@@ -6,8 +6,6 @@ using Xunit;
 
 public class MenuTests : GameTest
 {
-    static AudioSource Channel(string name) => GameObject.FindWithTag("Audio").transform.Find(name).GetComponent<AudioSource>();
-
     [Fact]
     public void StartOpensTheMainMenuWithItsMusic()
     {

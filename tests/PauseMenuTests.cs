@@ -4,7 +4,7 @@ using Xunit;
 
 public class PauseMenuTests : GameTest
 {
-    static AudioSource Music => GameObject.FindWithTag("Audio").transform.Find("Music").GetComponent<AudioSource>();
+    static AudioSource Music => Channel("Music");
 
     [Fact]
     public void EscapePausesAndResumes()
