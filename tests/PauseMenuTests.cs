@@ -51,12 +51,14 @@ public class PauseMenuTests : GameTest
     }
 
     [Fact]
-    public void ExitToMenuLoadsTheMainMenu()
+    public void ExitToMenuLoadsTheMainMenuWhoseNewGameWorksAtOnce()
     {
         StartLevel();
         Press("Escape");
         Do("click Main Menu");
         Assert.StartsWith("scene 0 | panels: Main Menu", Game.Status());
+        Do("click New Game");
+        Assert.StartsWith("scene 1 |", Game.Status());
     }
 
     [Fact]

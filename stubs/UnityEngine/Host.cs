@@ -98,6 +98,7 @@ namespace UnityEngine
             {
                 pendingScene = null;
                 LoadScene(next);
+                RunStarts();
             }
         }
 
