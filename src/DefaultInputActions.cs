@@ -30,6 +30,8 @@ public class DefaultInputActions
 
     public void Enable() => asset.Enable();
 
+    public void Disable() => asset.Disable();
+
     public PlayerActions Player => new PlayerActions(this);
 
     public struct PlayerActions

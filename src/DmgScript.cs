@@ -10,7 +10,8 @@ public class DmgScript : MonoBehaviour
     
     void OnTriggerEnter(Collider other){
         
-        // Each entry by any collider takes 50 from the assigned player.
+        // Each entry by the player's "Circle" takes 50 from the assigned player.
+        if (other.transform != player.Find("Circle")) return;
         playerStateManager = player.gameObject.GetComponent<PlayerStateManager>();
         playerStateManager.TakeDamage(50);
         

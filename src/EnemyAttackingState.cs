@@ -62,13 +62,12 @@ public class EnemyAttackingState : EnemyBaseState
 
 
 
-        // A state switch does not stop this method, so the shooting below can still run on the
-        // frame the state changes to chase.
         enemy.playerInAttackRange = Physics.CheckSphere(enemy.transform.position, enemy.attackRange, enemy.whatIsPlayer);
         Vector3 spawnPosition = enemy.transform.position + enemy.transform.forward * 2f  + enemy.transform.up * 1f;
         if (!enemy.playerInAttackRange) 
         {
             enemy.SwitchState(enemy.ChaseState);
+            return;
         }
 
         // isAttacking is cleared by the manager's ResetAttack after timeBetweenAttacks, which

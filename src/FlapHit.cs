@@ -20,6 +20,6 @@ public class FlapHit : MonoBehaviour, IEnemyDamageable
 
         gameObject.SetActive(false);
         
-        washingmachine.ActivateAllCriticalPoints();
+        if (washingmachine != null) washingmachine.ActivateAllCriticalPoints();
     }
 }

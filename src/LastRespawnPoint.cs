@@ -37,9 +37,9 @@ public partial class LastRespawnPoint : MonoBehaviour
         if (!OverwritteSpawnOriantation) spawnOrientation = new Vector3(0, 0, 0);
 
         var position = _player.transform.position;
-        var rotation = _player.transform.rotation;
+        var rotation = _player.transform.eulerAngles;
         // On load every such trigger writes the player's current pose, so the last Start to run
-        // sets the initial respawn; only the x, y, z of the rotation quaternion are kept.
+        // sets the initial respawn; the rotation is kept as Euler angles.
         PlayerPrefs.SetFloat("playerRespawnPositionX", position.x);
         PlayerPrefs.SetFloat("playerRespawnPositionY", position.y);
         PlayerPrefs.SetFloat("playerRespawnPositionZ", position.z);

@@ -40,7 +40,6 @@ public class PauseMenu : MonoBehaviour
         playerStateManager = player.gameObject.GetComponent<PlayerStateManager>();
         
         //Graphics
-        QualitySettings.SetQualityLevel(3);
         List<string> options = new List<string>(QualitySettings.names);
         qualityDropdown.ClearOptions();
         qualityDropdown.AddOptions(options);

@@ -31,6 +31,7 @@ public class PlayerDashState : IPlayerBaseState
         {
             player.dashTrail.enabled = false;
             player.SwitchState(player.IdelState);
+            return;
         }
 
         var horizontalInput = Input.GetAxis("Horizontal");

@@ -9,6 +9,9 @@ public class PlayerJumpState : IPlayerBaseState
 
     public void EnterState(PlayerStateManager player)
     {
+        player._controls.Player.Move.started -= OnMove;
+        player._controls.Player.Move.canceled -= OnMoveStoped;
+        player._controls.Player.Dash.started -= OnDash;
         player._controls.Player.Move.started += OnMove;
         player._controls.Player.Move.canceled += OnMoveStoped;
 

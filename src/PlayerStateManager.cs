@@ -344,12 +344,10 @@ public partial class PlayerStateManager : MonoBehaviour
         if (isStunned)
         {
             stunTimer -= Time.deltaTime;
-            // When the timer runs out, StunPlayer(2) is called right after clearing isStunned, so
-            // it starts a new 2-second stun at once.
+            // When the timer runs out the stun ends.
             if (stunTimer <= 0)
             {
                 isStunned = false;
-                StunPlayer(2);
             }
         }
     }
@@ -709,13 +707,11 @@ public partial class PlayerStateManager : MonoBehaviour
             Vector3 respawnPosition = new Vector3(PlayerPrefs.GetFloat("playerRespawnPositionX"),
                 PlayerPrefs.GetFloat("playerRespawnPositionY"),
                 PlayerPrefs.GetFloat("playerRespawnPositionZ"));
-            // W is set to 0 and is never saved. The stored x, y, z alone are not a unit
-            // quaternion.
-            Quaternion respawnRotation = new Quaternion(
+            // The stored x, y, z are Euler angles, as the checkpoints save them.
+            Quaternion respawnRotation = Quaternion.Euler(
                 PlayerPrefs.GetFloat("playerRespawnRotationX"),
                 PlayerPrefs.GetFloat("playerRespawnRotationY"),
-                PlayerPrefs.GetFloat("playerRespawnRotationZ"),
-                0);
+                PlayerPrefs.GetFloat("playerRespawnRotationZ"));
             // Do respawn
             rigidBody.velocity = new Vector3(0f,0f,0f);
             transform.position = respawnPosition;
@@ -734,7 +730,7 @@ public partial class PlayerStateManager : MonoBehaviour
     {
         // Get the current position and rotation
         Vector3 currentPosition = transform.position;
-        Quaternion currentRotation = transform.rotation;
+        Vector3 currentRotation = transform.eulerAngles;
 
        
         // Store current position and rotation in PlayerPrefs
@@ -822,6 +818,12 @@ public partial class PlayerStateManager : MonoBehaviour
             // Enable the specified camera
             newCamera.enabled = true;
         }
+    }
+
+    private void OnDestroy()
+    {
+        // The actions belong to this player alone, so they stop with it.
+        _controls.Disable();
     }
 
     public void StunPlayer(float duration)

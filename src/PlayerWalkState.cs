@@ -14,8 +14,11 @@ public class PlayerWalkState : IPlayerBaseState
     {
         player.moveSpeed = player.walkSpeed;
 
-        // Handlers are added on every entry and never removed, so after re-entering they stack and
-        // keep firing in other states.
+        // Each handler is removed before it is added, so repeated entries keep one subscription.
+        player._controls.Player.Jump.started -= OnJump;
+        player._controls.Player.Crouch.started -= OnCrouch;
+        player._controls.Player.Dash.started -= OnDash;
+        player._controls.Player.Move.canceled -= OnMoveStoped;
         player._controls.Player.Jump.started += OnJump;
         player._controls.Player.Crouch.started += OnCrouch;
         player._controls.Player.Dash.started += OnDash;

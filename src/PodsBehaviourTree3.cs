@@ -43,7 +43,7 @@ public class PodsBehaviourTree3 : MonoBehaviour, IEnemyDamageable
 
         InitializeBehaviorTree();
         
-        ParticleSystem deathParticles = GetComponent<ParticleSystem>();
+        if (deathParticles == null) deathParticles = GetComponent<ParticleSystem>();
     }
 
     private void InitializeBehaviorTree()

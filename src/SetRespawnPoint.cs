@@ -37,7 +37,7 @@ public partial class SetRespawnPoint : MonoBehaviour
         if (!OverwritteSpawnOriantation) spawnOrientation = new Vector3(0, 0, 0);
 
         var position = _player.transform.position;
-        var rotation = _player.transform.rotation;
+        var rotation = _player.transform.eulerAngles;
         // Every instance writes the player's current pose at start, so the last Start to run
         // decides the first respawn.
         PlayerPrefs.SetFloat("playerRespawnPositionX", position.x);

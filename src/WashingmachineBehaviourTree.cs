@@ -190,6 +190,7 @@ public class WashingmachineBehaviourTree : MonoBehaviour, IEnemyDamageable
                 
                 anim.SetBool("left wire slam", true);
                 SetAnimationToFrame(anim, "left wire slam", 100);
+                armAnimationPlayed = true;
             }
             Collider[] waterColliders = GameObject.
                 FindGameObjectsWithTag("WaterDMG").
@@ -317,7 +318,7 @@ public class WashingmachineBehaviourTree : MonoBehaviour, IEnemyDamageable
         {
             anim.SetBool("open door", false);
         }
-        else if (flap.gameObject != null && !Critical1.gameObject.activeSelf && !Critical2.gameObject.activeSelf && !Critical3.gameObject.activeSelf)
+        else if (!anim.GetBool("open door") && flap.gameObject != null && !Critical1.gameObject.activeSelf && !Critical2.gameObject.activeSelf && !Critical3.gameObject.activeSelf)
         {
             anim.SetBool("open door", true);
             SetAnimationToFrame(anim, "open door", 10);

@@ -46,8 +46,11 @@ public class BossAndTreeTests : LevelTest
         Assert.Equal(100, Player.health);
         Do("wait 0.3");
         Assert.True(boss.lightning1.isPlaying);
+        Assert.Equal("left wire slam", boss.anim.playing);
+        var plays = boss.anim.plays;
         Assert.Equal(95, Player.health);
         Do("wait 2");
+        Assert.Equal(plays, boss.anim.plays);
         Assert.Equal(85, Player.health);
         Do("wait 8");
         var afterWindow = Player.health;
@@ -69,6 +72,9 @@ public class BossAndTreeTests : LevelTest
         var flap = Named("Flap");
         Assert.True(flap.activeSelf);
         Assert.True(boss.anim.GetBool("open door"));
+        var plays = boss.anim.plays;
+        Do("wait 0.1");
+        Assert.Equal(plays, boss.anim.plays);
         flap.GetComponent<FlapHit>().TakeDamage(10);
         Assert.Equal(600, boss.health);
         Assert.False(flap.activeSelf);

@@ -70,9 +70,8 @@ public class ComicAndDialogTests : LevelTest
         Assert.Equal(15, cam.Priority);
         Do("wait 1");
         Assert.True(narrator.activeSelf);
-        Do("press Return", "wait 0.1", "release Return", "wait 0.5");
+        Do("press Return", "wait 1.5", "release Return");
         Assert.False(narrator.activeSelf);
-        Do("wait 0.3");
         Assert.True(dialog.activeSelf);
         var name = dialog.transform.Find("Image/text box/name").GetComponent<TMP_Text>();
         Assert.Equal("Sock", name.text);

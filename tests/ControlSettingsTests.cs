@@ -56,6 +56,8 @@ public class ControlSettingsTests : GameTest
         Assert.Equal(1000, PlayerPrefs.GetInt("Mouse_Sensitivity"));
         Do("set InputField (TMP) -3");
         Assert.Equal(1, Find<Slider>("Slider").value);
+        Do("set InputField (TMP) abc");
+        Assert.Equal("1", Find<TMP_InputField>("InputField (TMP)").text);
         Assert.StartsWith("ScaleVector2(x=0.001,y=0.001)", Action("Look").bindings[0].overrideProcessors);
     }
 

@@ -68,8 +68,8 @@ public class PauseMenuTests : GameTest
         Press("Escape");
         Do("click Options");
         Assert.Equal("1920 x 1080", Find<TMP_Dropdown>("Resolution").shownText);
-        Do("set Resolution 0", "set Music 0.5");
-        Assert.Equal(1280, Screen.currentResolution.width);
+        Do("set Resolution 3", "set Music 0.5");
+        Assert.Equal(2560, Screen.currentResolution.width);
         Assert.Equal(0.5f, Music.volume);
         Assert.Equal(0.5f, PlayerPrefs.GetFloat("Musicvolume"));
     }

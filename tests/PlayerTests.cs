@@ -1,9 +1,14 @@
+using System.Reflection;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using Xunit;
 
 public class PlayerTests : LevelTest
 {
     string State => Player.CurrentState.GetType().Name;
+
+    static System.Delegate[] Started(InputAction action) =>
+        ((System.Delegate)typeof(InputAction).GetField("started", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(action)).GetInvocationList();
 
     [Fact]
     public void WalksWithWAndStopsOnRelease()
@@ -17,6 +22,9 @@ public class PlayerTests : LevelTest
         var z = Player.transform.position.z;
         Do("wait 0.5");
         Assert.Equal(z, Player.transform.position.z, 3);
+        Do("press W", "wait 0.1", "release W", "wait 0.1", "press W", "wait 0.1");
+        Assert.Single(Started(Player._controls.Player.Jump), d => d.Target == Player.WalkState);
+        Assert.Single(Started(Player._controls.Player.Jump), d => d.Target == Player.IdelState);
     }
 
     [Fact]

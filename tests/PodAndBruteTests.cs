@@ -61,6 +61,18 @@ public class PodAndBruteTests : LevelTest
     }
 
     [Fact]
+    public void Pod3WithoutDeathParticlesSetPlaysItsOwnOnDeath()
+    {
+        var pod = Enemies.Pod<PodsBehaviourTree3>("Pod3 Spawned", new Vector3(6, 0.5f, 140));
+        Build.Set(pod, "deathParticles", null);
+        var own = pod.gameObject.AddComponent<ParticleSystem>();
+        Do("wait 0.05");
+        pod.TakeDamage(100);
+        Do("wait 0.1");
+        Assert.True(own.isPlaying);
+    }
+
+    [Fact]
     public void AwakeEnemyGivesThePlayerToPodsAndBruteAfterTwoSeconds()
     {
         MoveTo(0, 122, 0.05f);

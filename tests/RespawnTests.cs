@@ -22,6 +22,7 @@ public class RespawnTests : LevelTest
     public void DeathShowsTheRespawnScreenAndRespawnRestoresTheCheckpoint()
     {
         Player.WaterLevel = 60;
+        Build.Set(Named("Checkpoint").GetComponent<SetRespawnPoint>(), "spawnOrientation", new Vector3(0, 90, 0));
         MoveTo(0, 28);
         Assert.False(Named("Checkpoint").activeSelf);
         Player.WaterLevel = 10;
@@ -33,6 +34,7 @@ public class RespawnTests : LevelTest
         Assert.False(Open("Respawn Panel"));
         Assert.Equal(1f, Time.timeScale);
         Assert.Equal(new Vector2(0, 28), new Vector2(Player.transform.position.x, Player.transform.position.z));
+        Near(Vector3.right, Player.transform.forward);
         Assert.Equal(100, Player.health);
         Assert.Equal(60, Player.WaterLevel);
     }

@@ -53,11 +53,11 @@ public class WaterAndPickupTests : LevelTest
     }
 
     [Fact]
-    public void SpikesHurtFiftyForEachColliderThatEnters()
+    public void SpikesHurtTheEnteringPlayerFifty()
     {
         Player.health = 300;
         MoveTo(-6, 22);
-        Assert.Equal(200, Player.health);
+        Assert.Equal(250, Player.health);
         Assert.True(Player.damageIndicator.activeSelf);
     }
 

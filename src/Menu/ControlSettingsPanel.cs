@@ -201,9 +201,8 @@ namespace Menu
 
         public void SetSensitivitySlider()
         {
-            // Convert.ToInt32 throws on empty or non-numeric text, and on a number too large for
-            // an int, before the clamp below runs.
-            _sensitivityScale = Convert.ToInt32(_sensittivityInputTMPText.text);
+            // Empty or non-numeric text, or a number too large for an int, keeps the slider's value.
+            if (!int.TryParse(_sensittivityInputTMPText.text, out _sensitivityScale)) _sensitivityScale = (int)_sensitivitySlider.value;
 
             // Clamped to the slider's bounds so the text box cannot save a value the slider cannot
             // show.

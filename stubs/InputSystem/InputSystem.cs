@@ -51,6 +51,7 @@ namespace UnityEngine.InputSystem
             maps.FirstOrDefault(m => string.Equals(m.name, nameOrId, StringComparison.OrdinalIgnoreCase)) ??
             (throwIfNotFound ? throw new ArgumentException($"Cannot find action map '{nameOrId}'") : null);
         public void Enable() { foreach (var m in maps) m.Enable(); }
+        public void Disable() { foreach (var m in maps) m.Disable(); }
     }
 
     public class InputActionMap
@@ -63,6 +64,7 @@ namespace UnityEngine.InputSystem
             list.FirstOrDefault(a => string.Equals(a.name, nameOrId, StringComparison.OrdinalIgnoreCase)) ??
             (throwIfNotFound ? throw new ArgumentException($"Cannot find action '{nameOrId}'") : null);
         public void Enable() { foreach (var a in list) a.Enable(); }
+        public void Disable() { foreach (var a in list) a.Disable(); }
     }
 
     public class InputAction

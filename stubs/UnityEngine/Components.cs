@@ -97,7 +97,9 @@ namespace UnityEngine
         public string playing { get; private set; }
         public void SetBool(string name, bool value) => bools[name] = value;
         public bool GetBool(string name) => bools.TryGetValue(name, out var v) && v;
-        public void Play(string stateName, int layer, float normalizedTime) => playing = stateName;
+        /// <summary>Host-facing: how many times Play started a state over.</summary>
+        public int plays { get; private set; }
+        public void Play(string stateName, int layer, float normalizedTime) { playing = stateName; plays++; }
     }
 
     public class AudioClip : Object

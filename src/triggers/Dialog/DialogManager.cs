@@ -73,7 +73,7 @@ namespace triggers.Dialog {
                     if (this.Dialogs.First().continueTriggers.Length != 0) {
                         do {
                             yield return null;
-                        } while (!this.Dialogs.First().continueTriggers.Any(Input.GetKey));
+                        } while (!this.Dialogs.First().continueTriggers.Any(Input.GetKeyDown));
                     }
 
                     // Example: disappearDelay 2 and nextDelay 0.5 keep the box shown for 2 s after

@@ -28,8 +28,8 @@ namespace triggers.Dialog {
             // This way only the player can trigger the dialog 
             if (other.transform == this._player.transform.Find("Circle")) {
                 // Freezes right away on entry, before the manager reaches these dialogs in its
-                // queue.
-                this._player.GetComponent<Rigidbody>().isKinematic = this.freeze;
+                // queue; a trigger that does not freeze leaves the player as it is.
+                if (this.freeze) this._player.GetComponent<Rigidbody>().isKinematic = true;
                 this._collider.enabled = false;
                 this.AddDialogs();
             }
