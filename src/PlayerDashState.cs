@@ -43,7 +43,7 @@ public class PlayerDashState : IPlayerBaseState
             return;
         }
 
-        var force = (player.transform.forward * player.dashForce);
+        var force = player.transform.forward * player.dashForce;
         player.rigidBody.AddForce(force, ForceMode.Impulse);
     }
 }

@@ -67,7 +67,7 @@ public partial class PlayerStateManager : MonoBehaviour
 
     [Header("Animation")] public Animator playerAnimator;
     public Animator slingAnimator;
-    private SkinnedMeshRenderer visims;
+    private SkinnedMeshRenderer playerSkinnedMesh;
 
     [Header("Attacking")]
     public Transform attackingArea;
@@ -171,7 +171,7 @@ public partial class PlayerStateManager : MonoBehaviour
     [SerializeField] private float damageduration = 1f;
     [SerializeField] Renderer originalmat;
     
-    private List<MaterialColor> _oridialColors = new List<MaterialColor>();
+    private List<MaterialColor> _originalColors = new List<MaterialColor>();
     
     private class MaterialColor
     {
@@ -234,7 +234,7 @@ public partial class PlayerStateManager : MonoBehaviour
         readyToDash = true;
 
         // maak de overlay aan de speler heeft al het een aantal Gameobjects
-        _overlay = Instantiate(overlayPrefab, new Vector3(0, 0, 0), Quaternion.identity);
+        _overlay = Instantiate(overlayPrefab, Vector3.zero, Quaternion.identity);
         GameObject healthbar = _overlay.transform.Find("HP_Bar").gameObject;
         _healthSlider = healthbar.transform.Find("HB_Fill").GetComponent<Slider>();
         GameObject waterBar = _overlay.transform.Find("WP_Bar").gameObject;
@@ -244,7 +244,7 @@ public partial class PlayerStateManager : MonoBehaviour
         // These are per-instance copies from .materials, not the shared assets.
         foreach (Material material in playermesh.materials)
         {
-            _oridialColors.Add(new MaterialColor { Material = material, Color = material.color });
+            _originalColors.Add(new MaterialColor { Material = material, Color = material.color });
         }
 
 
@@ -365,7 +365,7 @@ public partial class PlayerStateManager : MonoBehaviour
 
              // Spawns the shot 0.7 units up and one unit along the camera forward, so it does not
              // start inside the player's collider.
-             Vector3 verticalOffDir = direction + transform.up * (0.7f);
+             Vector3 verticalOffDir = direction + transform.up * 0.7f;
             
              Vector3 spawnPosition = transform.position + verticalOffDir;
              GameObject newBullet = Instantiate(shootingProjectile, spawnPosition, Quaternion.LookRotation(direction));
@@ -384,7 +384,7 @@ public partial class PlayerStateManager : MonoBehaviour
              
              shot.AddForce(horizontalOffDir * 10, ForceMode.Impulse);
              // Destroy the bullet after 2 seconds
-             Destroy(newBullet.gameObject, 2);
+             Destroy(newBullet, 2);
              
         }
     }
@@ -500,10 +500,10 @@ public partial class PlayerStateManager : MonoBehaviour
         slingAnimator.enabled = false;
         // The blend shape weights set here put the mesh back in its resting pose after the
         // Animator stops. They depend on the order of shapes in the mesh.
-        visims = playerObj.GetComponentInChildren<SkinnedMeshRenderer>();
-        visims.SetBlendShapeWeight(0, 0);
-        visims.SetBlendShapeWeight(1, 0);
-        visims.SetBlendShapeWeight(2, 100);
+        playerSkinnedMesh = playerObj.GetComponentInChildren<SkinnedMeshRenderer>();
+        playerSkinnedMesh.SetBlendShapeWeight(0, 0);
+        playerSkinnedMesh.SetBlendShapeWeight(1, 0);
+        playerSkinnedMesh.SetBlendShapeWeight(2, 100);
       
     }
 
@@ -645,7 +645,7 @@ public partial class PlayerStateManager : MonoBehaviour
         // a timer per material to restore them.
         if (takingdamage)
         {
-            foreach (MaterialColor materialColor in _oridialColors)
+            foreach (MaterialColor materialColor in _originalColors)
             {
               // The coroutine only restores the colour after damageduration, so setting red just
               // after it is safe. Repeated hits start overlapping restores, and each one puts back
@@ -674,13 +674,13 @@ public partial class PlayerStateManager : MonoBehaviour
 
     public void RegainHealth()
     {
-        health = 100;
+        health = maxHealth;
     }
     
     private void HandleDeath()
     {
         SwitchState(IdelState);
-        rigidBody.velocity = new Vector3(0f,0f,0f);
+        rigidBody.velocity = Vector3.zero;
         audioManager.StopMusic();
         audioManager.StopSFX();
         audioManager.StopSFXWater();
@@ -713,7 +713,7 @@ public partial class PlayerStateManager : MonoBehaviour
                 PlayerPrefs.GetFloat("playerRespawnRotationY"),
                 PlayerPrefs.GetFloat("playerRespawnRotationZ"));
             // Do respawn
-            rigidBody.velocity = new Vector3(0f,0f,0f);
+            rigidBody.velocity = Vector3.zero;
             transform.position = respawnPosition;
             transform.rotation = respawnRotation;
             // These keys are never written in this file. A missing key reads as 0, which would

@@ -55,7 +55,7 @@ public class PlayerWalkState : IPlayerBaseState
     {
         
         // Jump is only queued while grounded. A press in the air is dropped, not buffered.
-        if (_player.grounded != false)
+        if (_player.grounded)
         {
             _player.NextState = _player.JumpState;
         }

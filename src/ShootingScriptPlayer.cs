@@ -20,11 +20,9 @@ public partial class ShootingScriptPlayer : MonoBehaviour
         IEnemyDamageable damageable = other.GetComponent<IEnemyDamageable>();
         if (damageable != null)
         {
-            Vector3 pos = this.transform.position;
-            playerStateManager.splashParticle.transform.position = pos;
+            playerStateManager.splashParticle.transform.position = transform.position;
             playerStateManager.splashParticle.Play();
             WeakPoint weakPointComponent = other.GetComponent<WeakPoint>();
-            FlapHit flapHit = other.GetComponent<FlapHit>();
             // Full weak-point damage needs the hit collider itself to carry WeakPoint. Any other
             // damageable takes regular damage.
             if (weakPointComponent != null && other.transform == weakPointComponent.transform)
@@ -40,10 +38,9 @@ public partial class ShootingScriptPlayer : MonoBehaviour
         else if (other.gameObject.layer != LayerMask.NameToLayer("Player"))
         {
             // if you hit something other than the enemy or the player destroy the bullet
-            Vector3 pos = this.transform.position;
-            playerStateManager.splashParticle.transform.position = pos;
+            playerStateManager.splashParticle.transform.position = transform.position;
             playerStateManager.splashParticle.Play();
-            Destroy(this.gameObject);
+            Destroy(gameObject);
         }
     }
 
