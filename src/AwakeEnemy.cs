@@ -29,12 +29,12 @@ public partial class AwakeEnemy : MonoBehaviour
         // Only the "Circle" child counts as the player; _hasRun makes the trigger fire at most
         // once.
         if (other.transform != _player.transform || _hasRun) return;
-        StartCoroutine(FiveSeconds());
+        StartCoroutine(AwakeEnemiesAfterDelay());
         _hasRun = true;
         audioManager.PlayMusic(audioManager.Combat);
     }
 
-    private IEnumerator FiveSeconds()
+    private IEnumerator AwakeEnemiesAfterDelay()
     {
         // Enemies receive the player transform only after a 2 second delay, although combat music
         // starts at once.
@@ -43,10 +43,10 @@ public partial class AwakeEnemy : MonoBehaviour
         {
             Debug.Log(enemy);
             PodsBehaviourTree podsBehaviourTree = enemy.GetComponent<PodsBehaviourTree>();
-            PodsBehaviourTree1 script2 = enemy.GetComponent<PodsBehaviourTree1>();
-            PodsBehaviourTree2 script3 = enemy.GetComponent<PodsBehaviourTree2>();
-            PodsBehaviourTree3 script4 = enemy.GetComponent<PodsBehaviourTree3>();
-            BruteBehaviourTree script5 = enemy.GetComponent<BruteBehaviourTree>();
+            PodsBehaviourTree1 podsBehaviourTree1 = enemy.GetComponent<PodsBehaviourTree1>();
+            PodsBehaviourTree2 podsBehaviourTree2 = enemy.GetComponent<PodsBehaviourTree2>();
+            PodsBehaviourTree3 podsBehaviourTree3 = enemy.GetComponent<PodsBehaviourTree3>();
+            BruteBehaviourTree bruteBehaviourTree = enemy.GetComponent<BruteBehaviourTree>();
             if (podsBehaviourTree != null)
             {
                 // Enemies chase the root player object, not the "Circle" child used for the
@@ -54,24 +54,24 @@ public partial class AwakeEnemy : MonoBehaviour
                 podsBehaviourTree.player = _playerSock.transform;
                 Debug.Log(enemy);
             }
-            if (script2 != null)
+            if (podsBehaviourTree1 != null)
             {
-                script2.player = _playerSock.transform;
+                podsBehaviourTree1.player = _playerSock.transform;
                 Debug.Log(enemy);
             }
-            if (script3 != null)
+            if (podsBehaviourTree2 != null)
             {
-                script3.player = _playerSock.transform;
+                podsBehaviourTree2.player = _playerSock.transform;
             }
-            if (script4 != null)
+            if (podsBehaviourTree3 != null)
             {
-                script4.player = _playerSock.transform;
+                podsBehaviourTree3.player = _playerSock.transform;
             }
-            if(script5 != null)
+            if(bruteBehaviourTree != null)
             {
-                script5.player = _playerSock.transform;
+                bruteBehaviourTree.player = _playerSock.transform;
                 // Brutes also receive the Pod object assigned on this component.
-                script5.pods = Pod;
+                bruteBehaviourTree.pods = Pod;
             }
         }
     }

@@ -28,10 +28,10 @@ private GameObject _playerSock;
         {
             foreach (GameObject enemy in _enemies)
             {
-                WashingmachineBehaviourTree script5 = enemy.GetComponent<WashingmachineBehaviourTree>();
-                if (script5 != null)
+                WashingmachineBehaviourTree washingmachine = enemy.GetComponent<WashingmachineBehaviourTree>();
+                if (washingmachine != null)
                 {
-                    script5.player = _playerSock.transform;
+                    washingmachine.player = _playerSock.transform;
                 }
             }
         }

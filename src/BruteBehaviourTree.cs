@@ -27,7 +27,7 @@ public class BruteBehaviourTree : MonoBehaviour , IEnemyDamageable
 
     [Header("Attack")]
     public float attackCooldown = 5f;
-    private float attackCooldownRubmle = 5f;
+    private float attackCooldownRumble = 5f;
     public float hitDelayTime = 2f;
     private float rumbleInterval = 2f;
     public float rumbleRadius = 2f;
@@ -38,7 +38,7 @@ public class BruteBehaviourTree : MonoBehaviour , IEnemyDamageable
     public ParticleSystem deathParticles;
 
     private float lastAttackTime;
-    private float lastAttackTimeRubmle;
+    private float lastAttackTimeRumble;
     private float lastRumbleTime;
 
     public GameObject pods;
@@ -55,16 +55,13 @@ public class BruteBehaviourTree : MonoBehaviour , IEnemyDamageable
     [SerializeField] private Renderer playermesh;
     [SerializeField] private Animator anim;
     private AudioManager audioManager;
-    private List<MaterialColor> _oridialColors = new List<MaterialColor>();
+    private List<MaterialColor> _originalColors = new List<MaterialColor>();
 
     void Start()
     {
         audioManager = GameObject.FindWithTag("Audio").GetComponent<AudioManager>();
         
         InitializeBehaviorTree();
-
-        ParticleSystem Particle = GetComponent<ParticleSystem>();
-        ParticleSystem smashParticle = GetComponent<ParticleSystem>();
 
         // The bar is parented to the enemy with worldPositionStays false, so it starts at the
         // enemy's position and is then lifted by yOfset.
@@ -79,7 +76,7 @@ public class BruteBehaviourTree : MonoBehaviour , IEnemyDamageable
         // The first colours are saved once, so the red hit flash and ShowMesh can restore them.
         foreach(var material in playermesh.materials)
         {
-            _oridialColors.Add(new MaterialColor {Material = material, Color = material.color});
+            _originalColors.Add(new MaterialColor {Material = material, Color = material.color});
         }
 
     }
@@ -114,7 +111,6 @@ public class BruteBehaviourTree : MonoBehaviour , IEnemyDamageable
         Vector3 direction = playerDirection - transform.position;
         transform.LookAt(playerDirection);
         transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(direction), rotationSpeed * Time.deltaTime);
-        Vector3 enemyPosition = transform.position + new Vector3(0,1.5f,0);
 
         if (health <= 0 && !isDead) 
             {
@@ -123,8 +119,7 @@ public class BruteBehaviourTree : MonoBehaviour , IEnemyDamageable
             }
 
             // enemy health bar
-        var healthbarTransform = _enemyHealthBar.transform;
-        healthbarTransform.LookAt(_mainCamera.transform);
+        _enemyHealthBar.transform.LookAt(_mainCamera.transform);
         // Assumes the slider range is 0 to 100; e.g. health 125 of 250 gives 50.
         _healthBarSlider.value = (health / maxHealth) * 100;
     }
@@ -181,9 +176,9 @@ public class BruteBehaviourTree : MonoBehaviour , IEnemyDamageable
         float distance = Vector3.Distance(transform.position, player.position);
         // The cooldown timer is reset even when the player is out of range, so a slam check is
         // spent whatever the distance.
-        if (Time.time - lastAttackTimeRubmle > attackCooldownRubmle)
+        if (Time.time - lastAttackTimeRumble > attackCooldownRumble)
         {
-            lastAttackTimeRubmle = Time.time;
+            lastAttackTimeRumble = Time.time;
             return distance <= 10;
         }
         return false;
@@ -246,7 +241,7 @@ public class BruteBehaviourTree : MonoBehaviour , IEnemyDamageable
         public void ShowMesh() 
         {
             MeshRenderer.enabled = true;
-            foreach (var materialColor in _oridialColors)
+            foreach (var materialColor in _originalColors)
             {
                 materialColor.Material.color = materialColor.Color;
             }
@@ -268,7 +263,7 @@ public class BruteBehaviourTree : MonoBehaviour , IEnemyDamageable
             audioManager.PlaySFX(audioManager.BruteGrunt);
             if (takingdamage)
         {
-            foreach (var materialColor in _oridialColors)
+            foreach (var materialColor in _originalColors)
             {
                 // Each hit starts a fresh revert coroutine, so several quick hits stay red until
                 // the last one's damageduration has passed.

@@ -86,8 +86,7 @@ public class EnemyAttackingState : EnemyBaseState
             // Aims one unit above the player's pivot; the projectile is destroyed after 2 s
             // whether or not it hits.
             Vector3 spawnToPlayerDirection = (enemy.player.transform.position + enemy.transform.up * 1F - rb.transform.position).normalized;
-            float bulletSpeed = enemy.bulletSpeed; // Speed of the projectile
-            rb.velocity = spawnToPlayerDirection * bulletSpeed;
+            rb.velocity = spawnToPlayerDirection * enemy.bulletSpeed;
             Object.Destroy(rb.gameObject, 2f);   
                                                                                                              
             enemy.isAttacking = true;

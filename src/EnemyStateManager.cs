@@ -81,7 +81,7 @@ public class EnemyStateManager : MonoBehaviour, IEnemyDamageable
     [SerializeField] private Renderer originalmat;
 
     //new code for new look damage
-    private List<MaterialColor> _oridialColors = new List<MaterialColor>();
+    private List<MaterialColor> _originalColors = new List<MaterialColor>();
     [SerializeField] private float damageduration = 1;
 
     private void Start()
@@ -111,7 +111,7 @@ public class EnemyStateManager : MonoBehaviour, IEnemyDamageable
         // rather than an already red one.
         foreach (Material mat in playermesh.materials)
         {
-            _oridialColors.Add(new MaterialColor { Material = mat, Color = mat.color});
+            _originalColors.Add(new MaterialColor { Material = mat, Color = mat.color});
         }
     }
 
@@ -153,7 +153,7 @@ public class EnemyStateManager : MonoBehaviour, IEnemyDamageable
         {
             // Each material gets its own timer; a second hit inside damageduration starts another
             // timer, and the first one to finish restores the colour early.
-            foreach (MaterialColor item in _oridialColors)
+            foreach (MaterialColor item in _originalColors)
             {
                 StartCoroutine(SwitchColorBack(item));
                 item.Material.color = Color.red;
@@ -187,7 +187,7 @@ public class EnemyStateManager : MonoBehaviour, IEnemyDamageable
 
         // Colours are put back before deactivation so the shared materials are not left red if the
         // object is shown again.
-        foreach (MaterialColor item in _oridialColors)
+        foreach (MaterialColor item in _originalColors)
         {
             item.Material.color = item.Color;
         }
@@ -233,7 +233,7 @@ public class EnemyStateManager : MonoBehaviour, IEnemyDamageable
     public void ShowMesh()
     {
         playermesh.enabled = true;
-        foreach (MaterialColor item in _oridialColors)
+        foreach (MaterialColor item in _originalColors)
         {
             item.Material.color = item.Color;
         }

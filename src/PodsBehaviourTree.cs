@@ -37,7 +37,6 @@ public class PodsBehaviourTree : MonoBehaviour, IEnemyDamageable
         audioManager = GameObject.FindWithTag("Audio").GetComponent<AudioManager>();
         // The tree must exist before Update, which executes root without a null check.
         InitializeBehaviorTree();
-        ParticleSystem ps = GetComponent<ParticleSystem>();
     }
 
     void InitializeBehaviorTree()
@@ -85,8 +84,7 @@ public class PodsBehaviourTree : MonoBehaviour, IEnemyDamageable
     {
         if (player != null)
         {
-            float distance = Vector3.Distance(transform.position, player.position);
-            return distance;
+            return Vector3.Distance(transform.position, player.position);
         }
 
         // With no player assigned, 100 is returned so the range and radius checks fail with

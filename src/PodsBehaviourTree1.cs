@@ -36,7 +36,6 @@ public class PodsBehaviourTree1 : MonoBehaviour, IEnemyDamageable
         audioManager = GameObject.FindWithTag("Audio").GetComponent<AudioManager>();
         // The tree must exist before Update executes root.
         InitializeBehaviorTree();
-        ParticleSystem ps = GetComponent<ParticleSystem>();
     }
 
     void InitializeBehaviorTree()
@@ -84,8 +83,7 @@ public class PodsBehaviourTree1 : MonoBehaviour, IEnemyDamageable
     {
         if (player != null)
         {
-            float distance = Vector3.Distance(transform.position, player.position);
-            return distance;
+            return Vector3.Distance(transform.position, player.position);
         }
 
         // A missing player reads as 100 units away so neither range nor radius checks pass with

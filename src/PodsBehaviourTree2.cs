@@ -36,7 +36,6 @@ public class PodsBehaviourTree2 : MonoBehaviour, IEnemyDamageable
         audioManager = GameObject.FindWithTag("Audio").GetComponent<AudioManager>();
         // Update executes root without a null check, so the tree must be built here first.
         InitializeBehaviorTree();
-        ParticleSystem ps = GetComponent<ParticleSystem>();
     }
 
     void InitializeBehaviorTree()
@@ -83,8 +82,7 @@ public class PodsBehaviourTree2 : MonoBehaviour, IEnemyDamageable
     {
         if (player != null)
         {
-            float distance = Vector3.Distance(transform.position, player.position);
-            return distance;
+            return Vector3.Distance(transform.position, player.position);
         }
 
         // With no player, 100 units keeps the range and radius checks false at default settings.

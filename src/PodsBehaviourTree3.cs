@@ -52,17 +52,17 @@ public class PodsBehaviourTree3 : MonoBehaviour, IEnemyDamageable
         SelectorNode selector = new SelectorNode("Root");
 
         // Chase or Wander decision
-        SequenceNode chaseSequenece = new SequenceNode("Chase Sequence");
+        SequenceNode chaseSequence = new SequenceNode("Chase Sequence");
         // ShouldChase always returns true, so the chase action runs every frame.
-        chaseSequenece.AddChild(new DecisionNode("Should Chase",
+        chaseSequence.AddChild(new DecisionNode("Should Chase",
             () => ShouldChase(),
             new ActionNode("Chase Player", () => ChaseAction())));
         // SequenceNode runs every child, so this range check runs each frame whatever the chase
         // step did.
-        chaseSequenece.AddChild(new DecisionNode("In Attack Range",
+        chaseSequence.AddChild(new DecisionNode("In Attack Range",
     () => InAttackRange(),
     new ActionNode("Attack Player range", () => AttackAction())));
-        selector.AddChild(chaseSequenece);
+        selector.AddChild(chaseSequence);
 
         root = selector;
     }
@@ -129,10 +129,7 @@ public class PodsBehaviourTree3 : MonoBehaviour, IEnemyDamageable
         {
             return false;
         }
-        
-        float distanceToPlayer = DistanceToPlayer();
-        
-        return distanceToPlayer < attackingRange;
+        return DistanceToPlayer() < attackingRange;
     }
 
     private void AttackAction()
@@ -191,7 +188,7 @@ public class PodsBehaviourTree3 : MonoBehaviour, IEnemyDamageable
         gameObject.SetActive(false);
     }
     
-    #region BashTreee
+    #region BehaviourTree
 
     /// <summary>
     /// Runs its delegate unconditionally.

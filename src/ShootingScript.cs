@@ -14,7 +14,7 @@ public class ShootingScript : MonoBehaviour
     {
         // Find runs on every trigger contact; if no child is named Circle it returns null and this
         // line throws.
-        if (player.Find("Circle").transform == other.transform)
+        if (player.Find("Circle") == other.transform)
         {
             playerStateManager = player.gameObject.GetComponent<PlayerStateManager>();
             playerStateManager.TakeDamage(20);

@@ -11,7 +11,7 @@ public class ShootingScript1 : MonoBehaviour
 
     void OnTriggerEnter(Collider other)
     {
-        if (player.Find("Circle").transform == other.transform)
+        if (player.Find("Circle") == other.transform)
         {
             playerStateManager = player.gameObject.GetComponent<PlayerStateManager>();
             playerStateManager.TakeDamage(5);

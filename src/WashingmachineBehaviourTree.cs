@@ -114,7 +114,7 @@ public class WashingmachineBehaviourTree : MonoBehaviour, IEnemyDamageable
 
     [SerializeField] private Renderer playermesh;
     
-    private List<MaterialColor> _oridialColors =  new List<MaterialColor>();
+    private List<MaterialColor> _originalColors =  new List<MaterialColor>();
 
     private class MaterialColor
     {
@@ -128,10 +128,6 @@ public class WashingmachineBehaviourTree : MonoBehaviour, IEnemyDamageable
     
     void Start()
     {
-        ParticleSystem Lightning = GetComponent<ParticleSystem>();
-        ParticleSystem Lightning2 = GetComponent<ParticleSystem>();
-        ParticleSystem Lightning3 = GetComponent<ParticleSystem>();
-        
         // The bar is parented to the boss and raised by yOfset in world space.
         _enemyHealthBar = Instantiate(enemyHealthBarPrefab, gameObject.transform, false);
         var position = _enemyHealthBar.transform.position;
@@ -146,7 +142,7 @@ public class WashingmachineBehaviourTree : MonoBehaviour, IEnemyDamageable
         // are what the damage flash restores.
         foreach (var material in playermesh.materials)
         {
-            _oridialColors.Add(new MaterialColor { Material = material, Color = material.color });
+            _originalColors.Add(new MaterialColor { Material = material, Color = material.color });
         }
         
         InitializeBehaviorTree();
@@ -159,15 +155,15 @@ public class WashingmachineBehaviourTree : MonoBehaviour, IEnemyDamageable
         // Both decisions run every frame, so a volley and electro damage can land in the same
         // frame.
         SequenceNode attackingSequence = new SequenceNode("attacking Sequence");
-        var attackSequence1 = new DecisionNode("In Attack Range",
+        var attackDecision = new DecisionNode("In Attack Range",
             () => InAttackRange(),
             new ActionNode("Attack Player range", () => AttackAction()));
-        attackingSequence.AddChild(attackSequence1);
+        attackingSequence.AddChild(attackDecision);
         
-        var attackSequence2 = new DecisionNode("In Attack Range",
+        var electroDecision = new DecisionNode("In Attack Range",
             () => InAttackRangeElectro(),
             new ActionNode("Attack Player range", () => AttackActionElectro()));
-        attackingSequence.AddChild(attackSequence2);
+        attackingSequence.AddChild(electroDecision);
 
         selector.AddChild(attackingSequence);
         
@@ -298,11 +294,10 @@ public class WashingmachineBehaviourTree : MonoBehaviour, IEnemyDamageable
                 Destroy(hitVisualization, 1.0f); // Adjust the time as needed
             }
             
-            Vector3 projectilePosition = -player.transform.up;
-            float projectileSpeed = bulletSpeed;
+            Vector3 projectileDirection = -player.transform.up;
             // Falls along the player's down axis at bulletSpeed. The projectile is removed after
             // 10 s at most.
-            projectile.velocity = projectilePosition * projectileSpeed;
+            projectile.velocity = projectileDirection * bulletSpeed;
             Destroy(projectile.gameObject, 10f);
             
         }
@@ -313,8 +308,8 @@ public class WashingmachineBehaviourTree : MonoBehaviour, IEnemyDamageable
         root.Execute();
         // GameObject.Find returns only active objects, so any active "Critical" keeps the door
         // closed.
-        var c = GameObject.Find(CriticalObjectName)?.GetComponent<Collider>();
-        if (c != null && c.gameObject.activeSelf)
+        var criticalCollider = GameObject.Find(CriticalObjectName)?.GetComponent<Collider>();
+        if (criticalCollider != null && criticalCollider.gameObject.activeSelf)
         {
             anim.SetBool("open door", false);
         }
@@ -360,7 +355,7 @@ public class WashingmachineBehaviourTree : MonoBehaviour, IEnemyDamageable
 
         _enemyHealthBar.transform.LookAt(_mainCamera.transform);
         // Slider range 0–100: health 250 shows 25.
-        _healthBarSlider.value = (health / (float)maxHealth) * 100f;
+        _healthBarSlider.value = (health / maxHealth) * 100f;
     }
     
     /// <summary>
@@ -406,7 +401,7 @@ public class WashingmachineBehaviourTree : MonoBehaviour, IEnemyDamageable
         {
             // Colours were saved once in Start, so overlapping flashes still restore the originals
             // rather than red.
-            foreach (var matColor in _oridialColors)
+            foreach (var matColor in _originalColors)
             {
                 StartCoroutine(SwitchColorBack(matColor));
                 matColor.Material.color = Color.red;

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using WResult;
 
 namespace triggers.Enemy {
     /// <summary>
