@@ -27,14 +27,14 @@ public partial class LastRespawnPoint : MonoBehaviour
 
     void Start()
     {
-        _player = GameObject.FindWithTag("Player").gameObject;
+        _player = GameObject.FindWithTag("Player");
         playerStateManager = _player.GetComponent<PlayerStateManager>();
         _enemyManager = GameObject.Find("EnemyManager").GetComponent<EnemyManager>();
         m_Collider = GetComponent<Collider>();
 
         // Depends on the collider found just above; an object without one throws here.
         if (!OverwritteSpawnPoint) SpawnPoint = m_Collider.bounds.center;
-        if (!OverwritteSpawnOriantation) spawnOrientation = new Vector3(0, 0, 0);
+        if (!OverwritteSpawnOriantation) spawnOrientation = Vector3.zero;
 
         var position = _player.transform.position;
         var rotation = _player.transform.eulerAngles;
@@ -58,9 +58,7 @@ public partial class LastRespawnPoint : MonoBehaviour
     private void OnTriggerEnter(Collider other)
     {
         // The "Circle" child is looked up on every entry rather than cached.
-        if (other.transform != _player.transform.Find("Circle").transform) return;
-
-        var position = _player.transform.position;
+        if (other.transform != _player.transform.Find("Circle")) return;
 
         PlayerPrefs.SetFloat("playerRespawnPositionX", SpawnPoint.x);
         PlayerPrefs.SetFloat("playerRespawnPositionY", SpawnPoint.y);

@@ -54,15 +54,15 @@ public class MainMenu : MonoBehaviour
         resolutionDropdown.ClearOptions();
 
         var resolutionOption = new List<string>();
-        var resolutionIndex = new List<Resolution>();
+        var listedResolutions = new List<Resolution>();
 
         int currentResolutionIndex = 0;
 
         for (int i = 0; i < _resolutions.Length; i++)
         {
             // Skips resolutions already listed.
-            if (resolutionIndex.Contains(_resolutions[i])) continue;
-            resolutionIndex.Add(_resolutions[i]);
+            if (listedResolutions.Contains(_resolutions[i])) continue;
+            listedResolutions.Add(_resolutions[i]);
                 
             var option = _resolutions[i].width + " x " +
                          _resolutions[i].height;
@@ -71,10 +71,10 @@ public class MainMenu : MonoBehaviour
             if (_resolutions[i].width == Screen.currentResolution.width && 
                 _resolutions[i].height == Screen.currentResolution.height)
             {
-                currentResolutionIndex = resolutionIndex.Count - 1;
+                currentResolutionIndex = listedResolutions.Count - 1;
             }
         }
-        _resolutions = resolutionIndex.ToArray();
+        _resolutions = listedResolutions.ToArray();
         
         resolutionDropdown.AddOptions(resolutionOption);
         resolutionDropdown.value = currentResolutionIndex;

@@ -56,14 +56,14 @@ public class PauseMenu : MonoBehaviour
         resolutionDropdown.ClearOptions();
 
         var resolutionOption = new List<string>();
-        var resolutionIndex = new List<Resolution>();
+        var listedResolutions = new List<Resolution>();
         
         int currentResolutionIndex = 0;
         for (int i = 0; i < resolutions.Length; i++)
         {
             // Same deduplication as the main menu.
-            if (resolutionIndex.Contains(resolutions[i])) continue;
-            resolutionIndex.Add(resolutions[i]);
+            if (listedResolutions.Contains(resolutions[i])) continue;
+            listedResolutions.Add(resolutions[i]);
                 
             var option = resolutions[i].width + " x " +
                          resolutions[i].height;
@@ -72,10 +72,10 @@ public class PauseMenu : MonoBehaviour
             if (resolutions[i].width == Screen.currentResolution.width && 
                 resolutions[i].height == Screen.currentResolution.height)
             {
-                currentResolutionIndex = resolutionIndex.Count - 1;
+                currentResolutionIndex = listedResolutions.Count - 1;
             }
         }
-        resolutions = resolutionIndex.ToArray();
+        resolutions = listedResolutions.ToArray();
         
         resolutionDropdown.AddOptions(resolutionOption);
         resolutionDropdown.value = currentResolutionIndex;

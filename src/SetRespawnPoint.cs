@@ -28,13 +28,13 @@ public partial class SetRespawnPoint : MonoBehaviour
 
     void Start()
     {
-        _player = GameObject.FindWithTag("Player").gameObject;
+        _player = GameObject.FindWithTag("Player");
         playerStateManager = _player.GetComponent<PlayerStateManager>();
         _enemyManager = GameObject.Find("EnemyManager").GetComponent<EnemyManager>();
         m_Collider = GetComponent<Collider>();
 
         if (!OverwritteSpawnPoint) SpawnPoint = m_Collider.bounds.center;
-        if (!OverwritteSpawnOriantation) spawnOrientation = new Vector3(0, 0, 0);
+        if (!OverwritteSpawnOriantation) spawnOrientation = Vector3.zero;
 
         var position = _player.transform.position;
         var rotation = _player.transform.eulerAngles;
@@ -57,9 +57,7 @@ public partial class SetRespawnPoint : MonoBehaviour
     }
     private void OnTriggerEnter(Collider other)
     {
-        if (other.transform != _player.transform.Find("Circle").transform) return;
-
-        var position = _player.transform.position;
+        if (other.transform != _player.transform.Find("Circle")) return;
 
         // The stored position is the chosen spawn point, not where the player touched the trigger.
         PlayerPrefs.SetFloat("playerRespawnPositionX", SpawnPoint.x);

@@ -48,7 +48,7 @@ namespace Menu
 
         private GameObject _pauseMenu, _content;
         private Slider _sensitivitySlider;
-        private TMP_InputField _sensittivityInputTMPText;
+        private TMP_InputField _sensitivityInputTMPText;
 
         private InputActionAsset _inputActionAsset;
         private InputActionMap _playerActionMap, _uiActionMap;
@@ -92,7 +92,7 @@ namespace Menu
 
             _sensitivitySlider = _content.transform.Find("mouse sensitivity Slider").Find("Slider")
                 .GetComponent<Slider>();
-            _sensittivityInputTMPText = _content.transform.Find("mouse sensitivity Text").Find("InputField (TMP)")
+            _sensitivityInputTMPText = _content.transform.Find("mouse sensitivity Text").Find("InputField (TMP)")
                 .GetComponent<TMP_InputField>();
 
             #region Keybinding
@@ -150,7 +150,7 @@ namespace Menu
             // slider's range; the scale and the text take the value the slider shows.
             _sensitivitySlider.value = PlayerPrefs.GetInt("Mouse_Sensitivity");
             _sensitivityScale = (int)_sensitivitySlider.value;
-            _sensittivityInputTMPText.text = _sensitivityScale.ToString();
+            _sensitivityInputTMPText.text = _sensitivityScale.ToString();
         }
 
         #endregion
@@ -194,7 +194,7 @@ namespace Menu
         public void SetSensitivityText()
         {
             _sensitivityScale = (int)_sensitivitySlider.value;
-            _sensittivityInputTMPText.text = _sensitivityScale.ToString();
+            _sensitivityInputTMPText.text = _sensitivityScale.ToString();
             PlayerPrefs.SetInt("Mouse_Sensitivity", _sensitivityScale);
             ApplyBindings();
         }
@@ -202,13 +202,13 @@ namespace Menu
         public void SetSensitivitySlider()
         {
             // Empty or non-numeric text, or a number too large for an int, keeps the slider's value.
-            if (!int.TryParse(_sensittivityInputTMPText.text, out _sensitivityScale)) _sensitivityScale = (int)_sensitivitySlider.value;
+            if (!int.TryParse(_sensitivityInputTMPText.text, out _sensitivityScale)) _sensitivityScale = (int)_sensitivitySlider.value;
 
             // Clamped to the slider's bounds so the text box cannot save a value the slider cannot
             // show.
             _sensitivityScale = Math.Min(_sensitivityScale, (int)_sensitivitySlider.maxValue);
             _sensitivityScale = Math.Max(_sensitivityScale, (int)_sensitivitySlider.minValue);
-            _sensittivityInputTMPText.text = _sensitivityScale.ToString();
+            _sensitivityInputTMPText.text = _sensitivityScale.ToString();
             _sensitivitySlider.value = _sensitivityScale;
             PlayerPrefs.SetInt("Mouse_Sensitivity", _sensitivityScale);
             ApplyBindings();
@@ -240,41 +240,41 @@ namespace Menu
         /// </summary>
         public void RemapAction(string action)
         {
-            InputAction actionMap;
+            InputAction inputAction;
             switch (action)
             {
                 case "jump":
-                    actionMap = _jump;
+                    inputAction = _jump;
                     break;
                 case "dash":
-                    actionMap = _dash;
+                    inputAction = _dash;
                     break;
                 case "crouch":
-                    actionMap = _crouch;
+                    inputAction = _crouch;
                     break;
                 case "attack":
-                    actionMap = _fire;
+                    inputAction = _fire;
                     break;
                 case "aim":
-                    actionMap = _aim;
+                    inputAction = _aim;
                     break;
                 default:
-                    actionMap = null;
+                    inputAction = null;
                     break;
             }
 
-            if (actionMap is null)
+            if (inputAction is null)
             {
                 return;
             }
 
-            for (int i = 0; i < actionMap.bindings.Count; i++)
+            for (int i = 0; i < inputAction.bindings.Count; i++)
             {
-                Debug.Log(actionMap.bindings[i].id);
-                if (actionMap.bindings[i].id == _keyBinds[action].id)
+                Debug.Log(inputAction.bindings[i].id);
+                if (inputAction.bindings[i].id == _keyBinds[action].id)
                 {
                     TMP_Text text = _buttons[action].transform.Find("Button").Find("Text (TMP)").GetComponent<TMP_Text>();
-                    Remap(actionMap, i, text);
+                    Remap(inputAction, i, text);
                 }
             }
         }
@@ -298,13 +298,13 @@ namespace Menu
                     // native memory.
                     operation.Dispose();
                 }
-                ).OnCancel((delegate(InputActionRebindingExtensions.RebindingOperation operation)
+                ).OnCancel(delegate(InputActionRebindingExtensions.RebindingOperation operation)
                 {
                     // enable the action to respond to input again when rebinding is cancelled
                     actionToRebind.Enable();
 
                     operation.Dispose();
-                })).WithCancelingThrough("<Keyboard>/escape").Start();
+                }).WithCancelingThrough("<Keyboard>/escape").Start();
         }
 
         private void ApplyBindings()

@@ -5,7 +5,6 @@ using System.Linq;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using WResult;
 using Input = UnityEngine.Input;
 using Object = System.Object;
 using Rigidbody = UnityEngine.Rigidbody;

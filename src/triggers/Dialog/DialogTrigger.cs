@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using WResult;
 
 namespace triggers.Dialog {
     
@@ -18,7 +17,7 @@ namespace triggers.Dialog {
         private void Awake() {
             this._collider = gameObject.GetComponent<Collider>();
             this._dialogManager = GameObject.Find("DialogManager").GetComponent<DialogManager>();
-            this._player = GameObject.FindWithTag("Player").gameObject;
+            this._player = GameObject.FindWithTag("Player");
             // Copies this trigger's freeze flag into every entry so the manager unfreezes after
             // each one.
             Array.ForEach(this.dialogs, dialog => dialog.freeze = this.freeze);

@@ -2,7 +2,6 @@ using System;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using WResult;
 using Input = UnityEngine.Input;
 using Object = System.Object;
 using Rigidbody = UnityEngine.Rigidbody;
